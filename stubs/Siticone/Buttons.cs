@@ -10,10 +10,31 @@ using System.Windows.Forms;
 
 namespace Siticone.UI.WinForms
 {
-	public class SiticoneButton : Button
+	/// <summary>
+	/// A button that knows whether the mouse is over it, to paint its hover colours.
+	/// </summary>
+	public abstract class HoverButton : Button
+	{
+		protected bool Hovered { get; private set; }
+
+		protected override void OnMouseEnter(EventArgs e)
+		{
+			this.Hovered = true;
+			this.Invalidate();
+			base.OnMouseEnter(e);
+		}
+
+		protected override void OnMouseLeave(EventArgs e)
+		{
+			this.Hovered = false;
+			this.Invalidate();
+			base.OnMouseLeave(e);
+		}
+	}
+
+	public class SiticoneButton : HoverButton
 	{
 		private bool isChecked;
-		private bool hovered;
 
 		public ButtonMode ButtonMode { get; set; }
 		public Color BorderColor { get; set; }
@@ -63,23 +84,9 @@ namespace Siticone.UI.WinForms
 			base.OnClick(e);
 		}
 
-		protected override void OnMouseEnter(EventArgs e)
-		{
-			this.hovered = true;
-			this.Invalidate();
-			base.OnMouseEnter(e);
-		}
-
-		protected override void OnMouseLeave(EventArgs e)
-		{
-			this.hovered = false;
-			this.Invalidate();
-			base.OnMouseLeave(e);
-		}
-
 		protected override void OnPaint(PaintEventArgs e)
 		{
-			ButtonColors state = this.isChecked ? this.CheckedState : (this.hovered ? this.HoverState : null);
+			ButtonColors state = this.isChecked ? this.CheckedState : (this.Hovered ? this.HoverState : null);
 			Color fill = state != null && !state.FillColor.IsEmpty ? state.FillColor : this.FillColor;
 			Color fore = state != null && !state.ForeColor.IsEmpty ? state.ForeColor : this.ForeColor;
 			Color border = state != null && !state.BorderColor.IsEmpty ? state.BorderColor : this.BorderColor;
@@ -108,10 +115,8 @@ namespace Siticone.UI.WinForms
 		}
 	}
 
-	public class SiticoneControlBox : Button
+	public class SiticoneControlBox : HoverButton
 	{
-		private bool hovered;
-
 		public ControlBoxType ControlBoxType { get; set; }
 		public Color FillColor { get; set; }
 		public ButtonColors HoveredState { get; } = new ButtonColors();
@@ -133,31 +138,17 @@ namespace Siticone.UI.WinForms
 			base.OnClick(e);
 		}
 
-		protected override void OnMouseEnter(EventArgs e)
-		{
-			this.hovered = true;
-			this.Invalidate();
-			base.OnMouseEnter(e);
-		}
-
-		protected override void OnMouseLeave(EventArgs e)
-		{
-			this.hovered = false;
-			this.Invalidate();
-			base.OnMouseLeave(e);
-		}
-
 		protected override void OnPaint(PaintEventArgs e)
 		{
 			Graphics g = e.Graphics;
 			g.Clear(this.Parent != null ? this.Parent.BackColor : this.BackColor);
-			using (SolidBrush brush = new SolidBrush(this.hovered ? this.HoveredState.FillColor : this.FillColor))
+			using (SolidBrush brush = new SolidBrush(this.Hovered ? this.HoveredState.FillColor : this.FillColor))
 			{
 				g.FillRectangle(brush, this.ClientRectangle);
 			}
 			int x = this.Width / 2;
 			int y = this.Height / 2;
-			using (Pen pen = new Pen(this.hovered ? this.HoveredState.IconColor : this.IconColor, 2))
+			using (Pen pen = new Pen(this.Hovered ? this.HoveredState.IconColor : this.IconColor, 2))
 			{
 				if (this.ControlBoxType == ControlBoxType.MinimizeBox)
 				{
