@@ -160,7 +160,7 @@ int GetCursorInfo(CURSORINFO *info)
 		return 0;
 	info->flags = 0;
 	for (i = 0; i < image->width * image->height; i++) {
-		if (image->pixels[i] >> 24) {
+		if ((image->pixels[i] >> 24) & 0xff) {
 			info->flags = 1;
 			break;
 		}
