@@ -162,6 +162,9 @@ namespace App.Controls
                 // returns for this control.
                 FormVisibilitySetter.CallVirtual(form,
                 ((FormStatePredicate.CallVirtual(form)) ? 1 : 0) == BinaryData.ReadInt32(788));
+                // Waits, without beeping, until the key is let go, so a held key flips it once.
+                while (Win32Api.GetAsyncKeyState(ClickerOptions.Current.WindowOpacity) != 0) {
+                }
             }
             // Keeps beeping and does not return while either channel hotkey reads nonzero, so
             // holding a key does not flip a box again on later ticks; the form's message loop
