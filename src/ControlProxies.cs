@@ -16,7 +16,7 @@ namespace App.Controls
 	}
 
 	/// <summary>new SiticonePanel()</summary>
-	internal static class InstanceHolder52
+	internal static class PanelFactory
 	{
 		public static SiticonePanel Call() { return new SiticonePanel(); }
 	}
@@ -52,21 +52,21 @@ namespace App.Controls
 	}
 
 	/// <summary>Control.SuspendLayout()</summary>
-	internal static class ControlInitializer
+	internal static class LayoutSuspender
 	{
 		public static void Call(Control control) { control.SuspendLayout(); }
 		public static void CallVirtual(Control control) { control.SuspendLayout(); }
 	}
 
 	/// <summary>Control.ResumeLayout(bool)</summary>
-	internal static class InstanceHolder45
+	internal static class LayoutResumer
 	{
 		public static void Call(Control control, bool performLayout) { control.ResumeLayout(performLayout); }
 		public static void CallVirtual(Control control, bool performLayout) { control.ResumeLayout(performLayout); }
 	}
 
 	/// <summary>Control.PerformLayout()</summary>
-	internal static class LayoutResumer
+	internal static class LayoutPerformer
 	{
 		public static void CallVirtual(Control control) { control.PerformLayout(); }
 	}
@@ -79,7 +79,7 @@ namespace App.Controls
 	}
 
 	/// <summary>Control.ControlCollection.Add(control)</summary>
-	internal static class InstanceHolder28
+	internal static class ControlAdder
 	{
 		public static void CallVirtual(Control.ControlCollection controls, Control control) { controls.Add(control); }
 	}
@@ -91,7 +91,7 @@ namespace App.Controls
 	}
 
 	/// <summary>ContainerControl.AutoScaleMode</summary>
-	internal static class InstanceHolder47
+	internal static class AutoScaleModeSetter
 	{
 		public static void Call(ContainerControl control, AutoScaleMode value) { control.AutoScaleMode = value; }
 	}
@@ -129,7 +129,7 @@ namespace App.Controls
 	}
 
 	/// <summary>Control.Text (get)</summary>
-	internal static class InstanceHolder11
+	internal static class ControlTextReader
 	{
 		public static string CallVirtual(Control control) { return control.Text; }
 	}
@@ -147,7 +147,7 @@ namespace App.Controls
 	}
 
 	/// <summary>Control.ForeColor (check boxes, buttons)</summary>
-	internal static class InstanceHolder43
+	internal static class ForeColorSetter
 	{
 		public static void CallVirtual(Control control, Color value) { control.ForeColor = value; }
 	}
@@ -159,13 +159,13 @@ namespace App.Controls
 	}
 
 	/// <summary>Control.BackColor</summary>
-	internal static class InstanceHolder51
+	internal static class BackColorSetter
 	{
 		public static void CallVirtual(Control control, Color value) { control.BackColor = value; }
 	}
 
 	/// <summary>Control.Anchor</summary>
-	internal static class InstanceHolder29
+	internal static class AnchorSetter
 	{
 		public static void CallVirtual(Control control, AnchorStyles value) { control.Anchor = value; }
 	}
@@ -183,7 +183,7 @@ namespace App.Controls
 	}
 
 	/// <summary>Control.FindForm()</summary>
-	internal static class InstanceHolder37
+	internal static class FormFinder
 	{
 		public static Form Call(Control control) { return control.FindForm(); }
 	}
@@ -195,19 +195,19 @@ namespace App.Controls
 	}
 
 	/// <summary>Color.Transparent</summary>
-	internal static class ColorDefaults
+	internal static class TransparentColor
 	{
 		public static Color Call() { return Color.Transparent; }
 	}
 
 	/// <summary>Color.White</summary>
-	internal static class ControlDefaults
+	internal static class WhiteColor
 	{
 		public static Color Call() { return Color.White; }
 	}
 
 	/// <summary>new Font(family, emSize)</summary>
-	internal static class InstanceHolder26
+	internal static class FontFactory
 	{
 		public static Font Call(string family, float emSize) { return new Font(family, emSize); }
 	}

@@ -41,7 +41,7 @@ namespace App.Controls
             primaryInterval =
             TrackBarValueReader.CallVirtual(primaryIntervalTrackBar) / BinaryData.ReadSingle(740);
             ControlTextSetter.CallVirtual(primaryIntervalLabel,
-            InstanceHolder62.Call(StringData.ReadString(399),
+            TextJoiner.Call(StringData.ReadString(399),
             FloatFormatter.Call(ref primaryInterval, StringData.ReadString(410))));
         }
         /// <summary>
@@ -53,7 +53,7 @@ namespace App.Controls
         }
 
         private void OnPrimaryHotkeyKeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e) {
-            if (InstanceHolder23.Call(InstanceHolder11.CallVirtual(primaryHotkeyButton), StringData.ReadString(417))) {
+            if (StringEquality.Call(ControlTextReader.CallVirtual(primaryHotkeyButton), StringData.ReadString(417))) {
                 // One key code is treated as a reset: it stores a fixed code in Threshold and
                 // restores the button's starting text instead of naming that key.
                 if (((int)KeyEventReader.CallVirtual(e)) == BinaryData.ReadInt32(744)) {
@@ -101,7 +101,7 @@ namespace App.Controls
             secondaryInterval =
             TrackBarValueReader.CallVirtual(secondaryIntervalTrackBar) / BinaryData.ReadSingle(760);
             ControlTextSetter.CallVirtual(secondaryIntervalLabel,
-            InstanceHolder62.Call(StringData.ReadString(399),
+            TextJoiner.Call(StringData.ReadString(399),
             FloatFormatter.Call(ref secondaryInterval, StringData.ReadString(410))));
         }
         private void OnSecondaryHotkeyClick(System.Object sender, System.EventArgs e) {
@@ -113,7 +113,7 @@ namespace App.Controls
         /// for the secondary channel.
         /// </summary>
         private void OnSecondaryHotkeyKeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e) {
-            if (InstanceHolder23.Call(InstanceHolder11.CallVirtual(secondaryHotkeyButton), StringData.ReadString(417))) {
+            if (StringEquality.Call(ControlTextReader.CallVirtual(secondaryHotkeyButton), StringData.ReadString(417))) {
                 if (((int)KeyEventReader.CallVirtual(e)) == BinaryData.ReadInt32(764)) {
                     ClickerOptions.Current.Repeat = BinaryData.ReadInt32(768);
                     ControlTextSetter.CallVirtual(secondaryHotkeyButton, StringData.ReadString(432));
@@ -146,22 +146,22 @@ namespace App.Controls
         /// </summary>
         private void OnHotkeyTimerTick(System.Object sender, System.EventArgs e) {
             System.Windows.Forms.Form form =
-            InstanceHolder37.Call(this);
+            FormFinder.Call(this);
             if (Win32Api.GetAsyncKeyState(ClickerOptions.Current.Threshold) != 0) {
                 // The new state is whether the current state, as 0 or 1, equals a stored value, so
                 // one comparison decides every flip.
-                InstanceHolder36.CallVirtual(primaryEnabledCheckBox,
+                CheckedSetter.CallVirtual(primaryEnabledCheckBox,
                 ((CheckedReader.CallVirtual(primaryEnabledCheckBox)) ? 1 : 0) == BinaryData.ReadInt32(780));
             }
             if (Win32Api.GetAsyncKeyState(ClickerOptions.Current.Repeat) != 0) {
-                InstanceHolder36.CallVirtual(secondaryEnabledCheckBox,
+                CheckedSetter.CallVirtual(secondaryEnabledCheckBox,
                 ((CheckedReader.CallVirtual(secondaryEnabledCheckBox)) ? 1 : 0) == BinaryData.ReadInt32(784));
             }
             if (Win32Api.GetAsyncKeyState(ClickerOptions.Current.WindowOpacity) != 0) {
-                // Same comparison, applied to the visibility of the form that InstanceHolder37
+                // Same comparison, applied to the visibility of the form that FormFinder
                 // returns for this control.
                 FormVisibilitySetter.CallVirtual(form,
-                ((FormStatePredicate.CallVirtual(form)) ? 1 : 0) == BinaryData.ReadInt32(788));
+                ((FormVisibilityReader.CallVirtual(form)) ? 1 : 0) == BinaryData.ReadInt32(788));
                 // Waits, without beeping, until the key is let go, so a held key flips it once.
                 while (Win32Api.GetAsyncKeyState(ClickerOptions.Current.WindowOpacity) != 0) {
                 }
@@ -181,8 +181,8 @@ namespace App.Controls
         /// offset minus 3, and the high bound is 12 plus the second stored offset plus 3.
         /// </summary>
         private void OnRandomizeTimerTick(System.Object sender, System.EventArgs e) {
-            float jitter = PointFactory.CallVirtual(random, BinaryData.ReadInt32(796), BinaryData.ReadInt32(800));
-            float interval = PointFactory.CallVirtual(random, ((int)(primaryInterval)) + BinaryData.ReadInt32(804) - ((int)(jitter)), ((int)(primaryInterval)) + BinaryData.ReadInt32(808) + ((int)(jitter)));
+            float jitter = RandomDrawer.CallVirtual(random, BinaryData.ReadInt32(796), BinaryData.ReadInt32(800));
+            float interval = RandomDrawer.CallVirtual(random, ((int)(primaryInterval)) + BinaryData.ReadInt32(804) - ((int)(jitter)), ((int)(primaryInterval)) + BinaryData.ReadInt32(808) + ((int)(jitter)));
             // A draw above the interval plus a stored margin is replaced by the unjittered
             // interval, which caps how far upward the value can stray.
             if ((interval) > (primaryInterval + BinaryData.ReadSingle(812))) {
@@ -192,7 +192,7 @@ namespace App.Controls
             ClickerOptions.Current.Interval = ((int)(interval));
             // Reuses the jitter drawn for the primary channel, so both channels widen by the same
             // amount on a given tick.
-            float timeout = PointFactory.CallVirtual(random, ((int)(secondaryInterval)) + BinaryData.ReadInt32(816) - ((int)(jitter)), ((int)(secondaryInterval)) + BinaryData.ReadInt32(820) + ((int)(jitter)));
+            float timeout = RandomDrawer.CallVirtual(random, ((int)(secondaryInterval)) + BinaryData.ReadInt32(816) - ((int)(jitter)), ((int)(secondaryInterval)) + BinaryData.ReadInt32(820) + ((int)(jitter)));
             if ((timeout) > (secondaryInterval + BinaryData.ReadSingle(824))) {
                 timeout = secondaryInterval;
             }
@@ -222,7 +222,7 @@ namespace App.Controls
                 }
             }
             // Receives the disposing flag in both cases, after the container has been handled.
-            InstanceHolder49.Call(this, disposing);
+            BaseDisposer.Call(this, disposing);
         }
 
         #region Component Designer generated code
@@ -234,7 +234,7 @@ namespace App.Controls
         private void InitializeComponent()
         {
             this.components = ContainerFactory.Call();
-            this.primaryPanel = InstanceHolder52.Call();
+            this.primaryPanel = PanelFactory.Call();
             this.toggleHotkeyCheckBox = CheckBoxFactory.Call();
             this.primaryHotkeyButton = ButtonFactory.Call();
             this.primaryClickCheckBox = CheckBoxFactory.Call();
@@ -244,7 +244,7 @@ namespace App.Controls
             this.primaryEnabledCheckBox = CheckBoxFactory.Call();
             this.primaryTitleLabel = LabelFactory.Call();
             this.primaryIntervalTrackBar = TrackBarFactory.Call();
-            this.secondaryPanel = InstanceHolder52.Call();
+            this.secondaryPanel = PanelFactory.Call();
             this.exitHotkeyCheckBox = CheckBoxFactory.Call();
             this.secondaryIntervalTrackBar = TrackBarFactory.Call();
             this.secondaryHotkeyButton = ButtonFactory.Call();
@@ -255,146 +255,146 @@ namespace App.Controls
             this.secondaryTitleLabel = LabelFactory.Call();
             this.hotkeyTimer = TimerFactory.Call(this.components);
             this.randomizeTimer = TimerFactory.Call(this.components);
-            ControlInitializer.CallVirtual(this.primaryPanel);
-            ControlInitializer.CallVirtual(this.secondaryPanel);
-            ControlInitializer.Call(this);
+            LayoutSuspender.CallVirtual(this.primaryPanel);
+            LayoutSuspender.CallVirtual(this.secondaryPanel);
+            LayoutSuspender.Call(this);
             // 
             // primaryPanel
             // 
-            ControlPaddingSetter.CallVirtual(this.primaryPanel, ColorFactory.Call(BinaryData.ReadInt32(828), BinaryData.ReadInt32(832), BinaryData.ReadInt32(836)));
-            TabStopSetter.CallVirtual(this.primaryPanel, BinaryData.ReadInt32(840));
-            ControlTabSetter.CallVirtual(this.primaryPanel, BinaryData.ReadInt32(844));
-            InstanceHolder28.CallVirtual(ControlsAccessor.CallVirtual(this.primaryPanel), this.toggleHotkeyCheckBox);
-            InstanceHolder28.CallVirtual(ControlsAccessor.CallVirtual(this.primaryPanel), this.primaryHotkeyButton);
-            InstanceHolder28.CallVirtual(ControlsAccessor.CallVirtual(this.primaryPanel), this.primaryClickCheckBox);
-            InstanceHolder28.CallVirtual(ControlsAccessor.CallVirtual(this.primaryPanel), this.primaryAutoRestartCheckBox);
-            InstanceHolder28.CallVirtual(ControlsAccessor.CallVirtual(this.primaryPanel), this.primaryStopCheckBox);
-            InstanceHolder28.CallVirtual(ControlsAccessor.CallVirtual(this.primaryPanel), this.primaryIntervalLabel);
-            InstanceHolder28.CallVirtual(ControlsAccessor.CallVirtual(this.primaryPanel), this.primaryEnabledCheckBox);
-            InstanceHolder28.CallVirtual(ControlsAccessor.CallVirtual(this.primaryPanel), this.primaryTitleLabel);
+            PanelBorderColorSetter.CallVirtual(this.primaryPanel, ColorFactory.Call(BinaryData.ReadInt32(828), BinaryData.ReadInt32(832), BinaryData.ReadInt32(836)));
+            PanelBorderRadiusSetter.CallVirtual(this.primaryPanel, BinaryData.ReadInt32(840));
+            PanelBorderThicknessSetter.CallVirtual(this.primaryPanel, BinaryData.ReadInt32(844));
+            ControlAdder.CallVirtual(ControlsAccessor.CallVirtual(this.primaryPanel), this.toggleHotkeyCheckBox);
+            ControlAdder.CallVirtual(ControlsAccessor.CallVirtual(this.primaryPanel), this.primaryHotkeyButton);
+            ControlAdder.CallVirtual(ControlsAccessor.CallVirtual(this.primaryPanel), this.primaryClickCheckBox);
+            ControlAdder.CallVirtual(ControlsAccessor.CallVirtual(this.primaryPanel), this.primaryAutoRestartCheckBox);
+            ControlAdder.CallVirtual(ControlsAccessor.CallVirtual(this.primaryPanel), this.primaryStopCheckBox);
+            ControlAdder.CallVirtual(ControlsAccessor.CallVirtual(this.primaryPanel), this.primaryIntervalLabel);
+            ControlAdder.CallVirtual(ControlsAccessor.CallVirtual(this.primaryPanel), this.primaryEnabledCheckBox);
+            ControlAdder.CallVirtual(ControlsAccessor.CallVirtual(this.primaryPanel), this.primaryTitleLabel);
             LocationSetter.CallVirtual(this.primaryPanel, new System.Drawing.Point(BinaryData.ReadInt32(848), BinaryData.ReadInt32(852)));
             NameSetter.CallVirtual(this.primaryPanel, StringData.ReadString(1));
-            ParentSetter.CallVirtual(ParentGetter.CallVirtual(this.primaryPanel), this.primaryPanel);
+            ParentSetter.CallVirtual(PanelShadowAccessor.CallVirtual(this.primaryPanel), this.primaryPanel);
             SizeSetter.CallVirtual(this.primaryPanel, new System.Drawing.Size(BinaryData.ReadInt32(856), BinaryData.ReadInt32(860)));
             TabIndexSetter.CallVirtual(this.primaryPanel, BinaryData.ReadInt32(864));
             // 
             // toggleHotkeyCheckBox
             // 
-            CheckStateSetter.CallVirtual(this.toggleHotkeyCheckBox, (((BinaryData.ReadInt32(868)) != 0) ? true : false));
-            InstanceHolder01.CallVirtual(InstanceHolder42.CallVirtual(this.toggleHotkeyCheckBox), ColorFactory.Call(BinaryData.ReadInt32(872), BinaryData.ReadInt32(876), BinaryData.ReadInt32(880)));
-            BorderStyleSetter.CallVirtual(InstanceHolder42.CallVirtual(this.toggleHotkeyCheckBox), BinaryData.ReadInt32(884));
-            ForeColorSetter.CallVirtual(InstanceHolder42.CallVirtual(this.toggleHotkeyCheckBox), BinaryData.ReadInt32(888));
-            ColorSetter.CallVirtual(InstanceHolder42.CallVirtual(this.toggleHotkeyCheckBox), ColorFactory.Call(BinaryData.ReadInt32(892), BinaryData.ReadInt32(896), BinaryData.ReadInt32(900)));
-            BackColorSetter.CallVirtual(this.toggleHotkeyCheckBox, ColorFactory.Call(BinaryData.ReadInt32(904), BinaryData.ReadInt32(908), BinaryData.ReadInt32(912)));
-            FontSetter.CallVirtual(this.toggleHotkeyCheckBox, InstanceHolder26.Call(StringData.ReadString(192), BinaryData.ReadSingle(916)));
-            InstanceHolder43.CallVirtual(this.toggleHotkeyCheckBox, ControlDefaults.Call());
+            AutoSizeSetter.CallVirtual(this.toggleHotkeyCheckBox, (((BinaryData.ReadInt32(868)) != 0) ? true : false));
+            CheckBoxBorderColorSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.toggleHotkeyCheckBox), ColorFactory.Call(BinaryData.ReadInt32(872), BinaryData.ReadInt32(876), BinaryData.ReadInt32(880)));
+            CheckBoxBorderRadiusSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.toggleHotkeyCheckBox), BinaryData.ReadInt32(884));
+            CheckBoxBorderThicknessSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.toggleHotkeyCheckBox), BinaryData.ReadInt32(888));
+            CheckBoxFillColorSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.toggleHotkeyCheckBox), ColorFactory.Call(BinaryData.ReadInt32(892), BinaryData.ReadInt32(896), BinaryData.ReadInt32(900)));
+            CheckMarkColorSetter.CallVirtual(this.toggleHotkeyCheckBox, ColorFactory.Call(BinaryData.ReadInt32(904), BinaryData.ReadInt32(908), BinaryData.ReadInt32(912)));
+            FontSetter.CallVirtual(this.toggleHotkeyCheckBox, FontFactory.Call(StringData.ReadString(192), BinaryData.ReadSingle(916)));
+            ForeColorSetter.CallVirtual(this.toggleHotkeyCheckBox, WhiteColor.Call());
             LocationSetter.CallVirtual(this.toggleHotkeyCheckBox, new System.Drawing.Point(BinaryData.ReadInt32(920), BinaryData.ReadInt32(924)));
             NameSetter.CallVirtual(this.toggleHotkeyCheckBox, StringData.ReadString(453));
             SizeSetter.CallVirtual(this.toggleHotkeyCheckBox, new System.Drawing.Size(BinaryData.ReadInt32(928), BinaryData.ReadInt32(932)));
             TabIndexSetter.CallVirtual(this.toggleHotkeyCheckBox, BinaryData.ReadInt32(936));
             ControlTextSetter.CallVirtual(this.toggleHotkeyCheckBox, StringData.ReadString(478));
-            InstanceHolder01.CallVirtual(FlatAppearanceAccessor.CallVirtual(this.toggleHotkeyCheckBox), ColorFactory.Call(BinaryData.ReadInt32(940), BinaryData.ReadInt32(944), BinaryData.ReadInt32(948)));
-            BorderStyleSetter.CallVirtual(FlatAppearanceAccessor.CallVirtual(this.toggleHotkeyCheckBox), BinaryData.ReadInt32(952));
-            ForeColorSetter.CallVirtual(FlatAppearanceAccessor.CallVirtual(this.toggleHotkeyCheckBox), BinaryData.ReadInt32(956));
-            ColorSetter.CallVirtual(FlatAppearanceAccessor.CallVirtual(this.toggleHotkeyCheckBox), ColorFactory.Call(BinaryData.ReadInt32(960), BinaryData.ReadInt32(964), BinaryData.ReadInt32(968)));
-            InstanceHolder19.CallVirtual(this.toggleHotkeyCheckBox, (((BinaryData.ReadInt32(972)) != 0) ? true : false));
+            CheckBoxBorderColorSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.toggleHotkeyCheckBox), ColorFactory.Call(BinaryData.ReadInt32(940), BinaryData.ReadInt32(944), BinaryData.ReadInt32(948)));
+            CheckBoxBorderRadiusSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.toggleHotkeyCheckBox), BinaryData.ReadInt32(952));
+            CheckBoxBorderThicknessSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.toggleHotkeyCheckBox), BinaryData.ReadInt32(956));
+            CheckBoxFillColorSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.toggleHotkeyCheckBox), ColorFactory.Call(BinaryData.ReadInt32(960), BinaryData.ReadInt32(964), BinaryData.ReadInt32(968)));
+            VisualStyleBackColorSetter.CallVirtual(this.toggleHotkeyCheckBox, (((BinaryData.ReadInt32(972)) != 0) ? true : false));
             ChangeBinder.CallVirtual(this.toggleHotkeyCheckBox, new System.EventHandler(this.OnToggleHotkeyChanged));
             // 
             // primaryHotkeyButton
             // 
-            ControlReorderer.CallVirtual(InstanceHolder24.CallVirtual(this.primaryHotkeyButton), this.primaryHotkeyButton);
-            ControlIndexer.CallVirtual(ControlRemover.CallVirtual(this.primaryHotkeyButton), this.primaryHotkeyButton);
-            ControlPaddingAssigner.CallVirtual(this.primaryHotkeyButton, ColorDefaults.Call());
-            FontSetter.CallVirtual(this.primaryHotkeyButton, InstanceHolder26.Call(StringData.ReadString(192), BinaryData.ReadSingle(976)));
-            InstanceHolder43.CallVirtual(this.primaryHotkeyButton, ControlDefaults.Call());
-            StateColorSetter.CallVirtual(InstanceHolder38.CallVirtual(this.primaryHotkeyButton), ColorDefaults.Call());
-            ControlReorderer.CallVirtual(InstanceHolder38.CallVirtual(this.primaryHotkeyButton), this.primaryHotkeyButton);
+            ParentSetter.CallVirtual(ButtonCheckedStateAccessor.CallVirtual(this.primaryHotkeyButton), this.primaryHotkeyButton);
+            ParentSetter.CallVirtual(CustomImagesAccessor.CallVirtual(this.primaryHotkeyButton), this.primaryHotkeyButton);
+            ButtonFillColorSetter.CallVirtual(this.primaryHotkeyButton, TransparentColor.Call());
+            FontSetter.CallVirtual(this.primaryHotkeyButton, FontFactory.Call(StringData.ReadString(192), BinaryData.ReadSingle(976)));
+            ForeColorSetter.CallVirtual(this.primaryHotkeyButton, WhiteColor.Call());
+            StateColorSetter.CallVirtual(ButtonHoverStateAccessor.CallVirtual(this.primaryHotkeyButton), TransparentColor.Call());
+            ParentSetter.CallVirtual(ButtonHoverStateAccessor.CallVirtual(this.primaryHotkeyButton), this.primaryHotkeyButton);
             LocationSetter.CallVirtual(this.primaryHotkeyButton, new System.Drawing.Point(BinaryData.ReadInt32(980), BinaryData.ReadInt32(984)));
             NameSetter.CallVirtual(this.primaryHotkeyButton, StringData.ReadString(505));
-            ControlTagSetter.CallVirtual(this.primaryHotkeyButton, BinaryData.ReadInt32(988));
-            ParentSetter.CallVirtual(InstanceHolder02.CallVirtual(this.primaryHotkeyButton), this.primaryHotkeyButton);
+            PressedDepthSetter.CallVirtual(this.primaryHotkeyButton, BinaryData.ReadInt32(988));
+            ParentSetter.CallVirtual(ButtonShadowAccessor.CallVirtual(this.primaryHotkeyButton), this.primaryHotkeyButton);
             SizeSetter.CallVirtual(this.primaryHotkeyButton, new System.Drawing.Size(BinaryData.ReadInt32(992), BinaryData.ReadInt32(996)));
             TabIndexSetter.CallVirtual(this.primaryHotkeyButton, BinaryData.ReadInt32(1000));
             ControlTextSetter.CallVirtual(this.primaryHotkeyButton, StringData.ReadString(432));
             TextAlignSetter.CallVirtual(this.primaryHotkeyButton, ((System.Windows.Forms.HorizontalAlignment)(BinaryData.ReadInt32(1004))));
-            PositionSetter.CallVirtual(this.primaryHotkeyButton, new System.Drawing.Point(BinaryData.ReadInt32(1008), BinaryData.ReadInt32(1012)));
+            TextOffsetSetter.CallVirtual(this.primaryHotkeyButton, new System.Drawing.Point(BinaryData.ReadInt32(1008), BinaryData.ReadInt32(1012)));
             TextTransformSetter.CallVirtual(this.primaryHotkeyButton, ((Siticone.UI.WinForms.Enums.TextTransform)(BinaryData.ReadInt32(1016))));
             ClickBinder.CallVirtual(this.primaryHotkeyButton, new System.EventHandler(this.OnPrimaryHotkeyClick));
             KeyDownBinder.CallVirtual(this.primaryHotkeyButton, new System.Windows.Forms.KeyEventHandler(this.OnPrimaryHotkeyKeyDown));
             // 
             // primaryClickCheckBox
             // 
-            CheckStateSetter.CallVirtual(this.primaryClickCheckBox, (((BinaryData.ReadInt32(1020)) != 0) ? true : false));
-            InstanceHolder01.CallVirtual(InstanceHolder42.CallVirtual(this.primaryClickCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1024), BinaryData.ReadInt32(1028), BinaryData.ReadInt32(1032)));
-            BorderStyleSetter.CallVirtual(InstanceHolder42.CallVirtual(this.primaryClickCheckBox), BinaryData.ReadInt32(1036));
-            ForeColorSetter.CallVirtual(InstanceHolder42.CallVirtual(this.primaryClickCheckBox), BinaryData.ReadInt32(1040));
-            ColorSetter.CallVirtual(InstanceHolder42.CallVirtual(this.primaryClickCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1044), BinaryData.ReadInt32(1048), BinaryData.ReadInt32(1052)));
-            BackColorSetter.CallVirtual(this.primaryClickCheckBox, ColorFactory.Call(BinaryData.ReadInt32(1056), BinaryData.ReadInt32(1060), BinaryData.ReadInt32(1064)));
-            FontSetter.CallVirtual(this.primaryClickCheckBox, InstanceHolder26.Call(StringData.ReadString(192), BinaryData.ReadSingle(1068)));
-            InstanceHolder43.CallVirtual(this.primaryClickCheckBox, ControlDefaults.Call());
+            AutoSizeSetter.CallVirtual(this.primaryClickCheckBox, (((BinaryData.ReadInt32(1020)) != 0) ? true : false));
+            CheckBoxBorderColorSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.primaryClickCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1024), BinaryData.ReadInt32(1028), BinaryData.ReadInt32(1032)));
+            CheckBoxBorderRadiusSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.primaryClickCheckBox), BinaryData.ReadInt32(1036));
+            CheckBoxBorderThicknessSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.primaryClickCheckBox), BinaryData.ReadInt32(1040));
+            CheckBoxFillColorSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.primaryClickCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1044), BinaryData.ReadInt32(1048), BinaryData.ReadInt32(1052)));
+            CheckMarkColorSetter.CallVirtual(this.primaryClickCheckBox, ColorFactory.Call(BinaryData.ReadInt32(1056), BinaryData.ReadInt32(1060), BinaryData.ReadInt32(1064)));
+            FontSetter.CallVirtual(this.primaryClickCheckBox, FontFactory.Call(StringData.ReadString(192), BinaryData.ReadSingle(1068)));
+            ForeColorSetter.CallVirtual(this.primaryClickCheckBox, WhiteColor.Call());
             LocationSetter.CallVirtual(this.primaryClickCheckBox, new System.Drawing.Point(BinaryData.ReadInt32(1072), BinaryData.ReadInt32(1076)));
             NameSetter.CallVirtual(this.primaryClickCheckBox, StringData.ReadString(522));
             SizeSetter.CallVirtual(this.primaryClickCheckBox, new System.Drawing.Size(BinaryData.ReadInt32(1080), BinaryData.ReadInt32(1084)));
             TabIndexSetter.CallVirtual(this.primaryClickCheckBox, BinaryData.ReadInt32(1088));
             ControlTextSetter.CallVirtual(this.primaryClickCheckBox, StringData.ReadString(539));
-            InstanceHolder01.CallVirtual(FlatAppearanceAccessor.CallVirtual(this.primaryClickCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1092), BinaryData.ReadInt32(1096), BinaryData.ReadInt32(1100)));
-            BorderStyleSetter.CallVirtual(FlatAppearanceAccessor.CallVirtual(this.primaryClickCheckBox), BinaryData.ReadInt32(1104));
-            ForeColorSetter.CallVirtual(FlatAppearanceAccessor.CallVirtual(this.primaryClickCheckBox), BinaryData.ReadInt32(1108));
-            ColorSetter.CallVirtual(FlatAppearanceAccessor.CallVirtual(this.primaryClickCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1112), BinaryData.ReadInt32(1116), BinaryData.ReadInt32(1120)));
-            InstanceHolder19.CallVirtual(this.primaryClickCheckBox, (((BinaryData.ReadInt32(1124)) != 0) ? true : false));
+            CheckBoxBorderColorSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.primaryClickCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1092), BinaryData.ReadInt32(1096), BinaryData.ReadInt32(1100)));
+            CheckBoxBorderRadiusSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.primaryClickCheckBox), BinaryData.ReadInt32(1104));
+            CheckBoxBorderThicknessSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.primaryClickCheckBox), BinaryData.ReadInt32(1108));
+            CheckBoxFillColorSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.primaryClickCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1112), BinaryData.ReadInt32(1116), BinaryData.ReadInt32(1120)));
+            VisualStyleBackColorSetter.CallVirtual(this.primaryClickCheckBox, (((BinaryData.ReadInt32(1124)) != 0) ? true : false));
             ChangeBinder.CallVirtual(this.primaryClickCheckBox, new System.EventHandler(this.OnPrimaryClickChanged));
             // 
             // primaryAutoRestartCheckBox
             // 
-            CheckStateSetter.CallVirtual(this.primaryAutoRestartCheckBox, (((BinaryData.ReadInt32(1128)) != 0) ? true : false));
-            InstanceHolder01.CallVirtual(InstanceHolder42.CallVirtual(this.primaryAutoRestartCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1132), BinaryData.ReadInt32(1136), BinaryData.ReadInt32(1140)));
-            BorderStyleSetter.CallVirtual(InstanceHolder42.CallVirtual(this.primaryAutoRestartCheckBox), BinaryData.ReadInt32(1144));
-            ForeColorSetter.CallVirtual(InstanceHolder42.CallVirtual(this.primaryAutoRestartCheckBox), BinaryData.ReadInt32(1148));
-            ColorSetter.CallVirtual(InstanceHolder42.CallVirtual(this.primaryAutoRestartCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1152), BinaryData.ReadInt32(1156), BinaryData.ReadInt32(1160)));
-            BackColorSetter.CallVirtual(this.primaryAutoRestartCheckBox, ColorFactory.Call(BinaryData.ReadInt32(1164), BinaryData.ReadInt32(1168), BinaryData.ReadInt32(1172)));
-            FontSetter.CallVirtual(this.primaryAutoRestartCheckBox, InstanceHolder26.Call(StringData.ReadString(192), BinaryData.ReadSingle(1176)));
-            InstanceHolder43.CallVirtual(this.primaryAutoRestartCheckBox, ControlDefaults.Call());
+            AutoSizeSetter.CallVirtual(this.primaryAutoRestartCheckBox, (((BinaryData.ReadInt32(1128)) != 0) ? true : false));
+            CheckBoxBorderColorSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.primaryAutoRestartCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1132), BinaryData.ReadInt32(1136), BinaryData.ReadInt32(1140)));
+            CheckBoxBorderRadiusSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.primaryAutoRestartCheckBox), BinaryData.ReadInt32(1144));
+            CheckBoxBorderThicknessSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.primaryAutoRestartCheckBox), BinaryData.ReadInt32(1148));
+            CheckBoxFillColorSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.primaryAutoRestartCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1152), BinaryData.ReadInt32(1156), BinaryData.ReadInt32(1160)));
+            CheckMarkColorSetter.CallVirtual(this.primaryAutoRestartCheckBox, ColorFactory.Call(BinaryData.ReadInt32(1164), BinaryData.ReadInt32(1168), BinaryData.ReadInt32(1172)));
+            FontSetter.CallVirtual(this.primaryAutoRestartCheckBox, FontFactory.Call(StringData.ReadString(192), BinaryData.ReadSingle(1176)));
+            ForeColorSetter.CallVirtual(this.primaryAutoRestartCheckBox, WhiteColor.Call());
             LocationSetter.CallVirtual(this.primaryAutoRestartCheckBox, new System.Drawing.Point(BinaryData.ReadInt32(1180), BinaryData.ReadInt32(1184)));
             NameSetter.CallVirtual(this.primaryAutoRestartCheckBox, StringData.ReadString(570));
             SizeSetter.CallVirtual(this.primaryAutoRestartCheckBox, new System.Drawing.Size(BinaryData.ReadInt32(1188), BinaryData.ReadInt32(1192)));
             TabIndexSetter.CallVirtual(this.primaryAutoRestartCheckBox, BinaryData.ReadInt32(1196));
             ControlTextSetter.CallVirtual(this.primaryAutoRestartCheckBox, StringData.ReadString(599));
-            InstanceHolder01.CallVirtual(FlatAppearanceAccessor.CallVirtual(this.primaryAutoRestartCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1200), BinaryData.ReadInt32(1204), BinaryData.ReadInt32(1208)));
-            BorderStyleSetter.CallVirtual(FlatAppearanceAccessor.CallVirtual(this.primaryAutoRestartCheckBox), BinaryData.ReadInt32(1212));
-            ForeColorSetter.CallVirtual(FlatAppearanceAccessor.CallVirtual(this.primaryAutoRestartCheckBox), BinaryData.ReadInt32(1216));
-            ColorSetter.CallVirtual(FlatAppearanceAccessor.CallVirtual(this.primaryAutoRestartCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1220), BinaryData.ReadInt32(1224), BinaryData.ReadInt32(1228)));
-            InstanceHolder19.CallVirtual(this.primaryAutoRestartCheckBox, (((BinaryData.ReadInt32(1232)) != 0) ? true : false));
+            CheckBoxBorderColorSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.primaryAutoRestartCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1200), BinaryData.ReadInt32(1204), BinaryData.ReadInt32(1208)));
+            CheckBoxBorderRadiusSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.primaryAutoRestartCheckBox), BinaryData.ReadInt32(1212));
+            CheckBoxBorderThicknessSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.primaryAutoRestartCheckBox), BinaryData.ReadInt32(1216));
+            CheckBoxFillColorSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.primaryAutoRestartCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1220), BinaryData.ReadInt32(1224), BinaryData.ReadInt32(1228)));
+            VisualStyleBackColorSetter.CallVirtual(this.primaryAutoRestartCheckBox, (((BinaryData.ReadInt32(1232)) != 0) ? true : false));
             ChangeBinder.CallVirtual(this.primaryAutoRestartCheckBox, new System.EventHandler(this.OnAutoRestartChanged));
             // 
             // primaryStopCheckBox
             // 
-            CheckStateSetter.CallVirtual(this.primaryStopCheckBox, (((BinaryData.ReadInt32(1236)) != 0) ? true : false));
-            InstanceHolder01.CallVirtual(InstanceHolder42.CallVirtual(this.primaryStopCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1240), BinaryData.ReadInt32(1244), BinaryData.ReadInt32(1248)));
-            BorderStyleSetter.CallVirtual(InstanceHolder42.CallVirtual(this.primaryStopCheckBox), BinaryData.ReadInt32(1252));
-            ForeColorSetter.CallVirtual(InstanceHolder42.CallVirtual(this.primaryStopCheckBox), BinaryData.ReadInt32(1256));
-            ColorSetter.CallVirtual(InstanceHolder42.CallVirtual(this.primaryStopCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1260), BinaryData.ReadInt32(1264), BinaryData.ReadInt32(1268)));
-            BackColorSetter.CallVirtual(this.primaryStopCheckBox, ColorFactory.Call(BinaryData.ReadInt32(1272), BinaryData.ReadInt32(1276), BinaryData.ReadInt32(1280)));
-            FontSetter.CallVirtual(this.primaryStopCheckBox, InstanceHolder26.Call(StringData.ReadString(192), BinaryData.ReadSingle(1284)));
-            InstanceHolder43.CallVirtual(this.primaryStopCheckBox, ControlDefaults.Call());
+            AutoSizeSetter.CallVirtual(this.primaryStopCheckBox, (((BinaryData.ReadInt32(1236)) != 0) ? true : false));
+            CheckBoxBorderColorSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.primaryStopCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1240), BinaryData.ReadInt32(1244), BinaryData.ReadInt32(1248)));
+            CheckBoxBorderRadiusSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.primaryStopCheckBox), BinaryData.ReadInt32(1252));
+            CheckBoxBorderThicknessSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.primaryStopCheckBox), BinaryData.ReadInt32(1256));
+            CheckBoxFillColorSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.primaryStopCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1260), BinaryData.ReadInt32(1264), BinaryData.ReadInt32(1268)));
+            CheckMarkColorSetter.CallVirtual(this.primaryStopCheckBox, ColorFactory.Call(BinaryData.ReadInt32(1272), BinaryData.ReadInt32(1276), BinaryData.ReadInt32(1280)));
+            FontSetter.CallVirtual(this.primaryStopCheckBox, FontFactory.Call(StringData.ReadString(192), BinaryData.ReadSingle(1284)));
+            ForeColorSetter.CallVirtual(this.primaryStopCheckBox, WhiteColor.Call());
             LocationSetter.CallVirtual(this.primaryStopCheckBox, new System.Drawing.Point(BinaryData.ReadInt32(1288), BinaryData.ReadInt32(1292)));
             NameSetter.CallVirtual(this.primaryStopCheckBox, StringData.ReadString(614));
             SizeSetter.CallVirtual(this.primaryStopCheckBox, new System.Drawing.Size(BinaryData.ReadInt32(1296), BinaryData.ReadInt32(1300)));
             TabIndexSetter.CallVirtual(this.primaryStopCheckBox, BinaryData.ReadInt32(1304));
             ControlTextSetter.CallVirtual(this.primaryStopCheckBox, StringData.ReadString(637));
-            InstanceHolder01.CallVirtual(FlatAppearanceAccessor.CallVirtual(this.primaryStopCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1308), BinaryData.ReadInt32(1312), BinaryData.ReadInt32(1316)));
-            BorderStyleSetter.CallVirtual(FlatAppearanceAccessor.CallVirtual(this.primaryStopCheckBox), BinaryData.ReadInt32(1320));
-            ForeColorSetter.CallVirtual(FlatAppearanceAccessor.CallVirtual(this.primaryStopCheckBox), BinaryData.ReadInt32(1324));
-            ColorSetter.CallVirtual(FlatAppearanceAccessor.CallVirtual(this.primaryStopCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1328), BinaryData.ReadInt32(1332), BinaryData.ReadInt32(1336)));
-            InstanceHolder19.CallVirtual(this.primaryStopCheckBox, (((BinaryData.ReadInt32(1340)) != 0) ? true : false));
+            CheckBoxBorderColorSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.primaryStopCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1308), BinaryData.ReadInt32(1312), BinaryData.ReadInt32(1316)));
+            CheckBoxBorderRadiusSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.primaryStopCheckBox), BinaryData.ReadInt32(1320));
+            CheckBoxBorderThicknessSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.primaryStopCheckBox), BinaryData.ReadInt32(1324));
+            CheckBoxFillColorSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.primaryStopCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1328), BinaryData.ReadInt32(1332), BinaryData.ReadInt32(1336)));
+            VisualStyleBackColorSetter.CallVirtual(this.primaryStopCheckBox, (((BinaryData.ReadInt32(1340)) != 0) ? true : false));
             ChangeBinder.CallVirtual(this.primaryStopCheckBox, new System.EventHandler(this.OnStopHotkeyChanged));
             // 
             // primaryIntervalLabel
             // 
-            InstanceHolder29.CallVirtual(this.primaryIntervalLabel, ((System.Windows.Forms.AnchorStyles)(BinaryData.ReadInt32(1344))));
-            InstanceHolder51.CallVirtual(this.primaryIntervalLabel, ColorDefaults.Call());
-            FontAssigner.CallVirtual(this.primaryIntervalLabel, InstanceHolder26.Call(StringData.ReadString(192), BinaryData.ReadSingle(1348)));
-            ForeColorAssigner.CallVirtual(this.primaryIntervalLabel, ControlDefaults.Call());
-            UseCompatibleSetter.CallVirtual(this.primaryIntervalLabel, (((BinaryData.ReadInt32(1352)) != 0) ? true : false));
+            AnchorSetter.CallVirtual(this.primaryIntervalLabel, ((System.Windows.Forms.AnchorStyles)(BinaryData.ReadInt32(1344))));
+            BackColorSetter.CallVirtual(this.primaryIntervalLabel, TransparentColor.Call());
+            FontAssigner.CallVirtual(this.primaryIntervalLabel, FontFactory.Call(StringData.ReadString(192), BinaryData.ReadSingle(1348)));
+            ForeColorAssigner.CallVirtual(this.primaryIntervalLabel, WhiteColor.Call());
+            SelectionEnabledSetter.CallVirtual(this.primaryIntervalLabel, (((BinaryData.ReadInt32(1352)) != 0) ? true : false));
             LocationSetter.CallVirtual(this.primaryIntervalLabel, new System.Drawing.Point(BinaryData.ReadInt32(1356), BinaryData.ReadInt32(1360)));
             NameSetter.CallVirtual(this.primaryIntervalLabel, StringData.ReadString(658));
             SizeSetter.CallVirtual(this.primaryIntervalLabel, new System.Drawing.Size(BinaryData.ReadInt32(1364), BinaryData.ReadInt32(1368)));
@@ -403,32 +403,32 @@ namespace App.Controls
             // 
             // primaryEnabledCheckBox
             // 
-            CheckStateSetter.CallVirtual(this.primaryEnabledCheckBox, (((BinaryData.ReadInt32(1376)) != 0) ? true : false));
-            InstanceHolder01.CallVirtual(InstanceHolder42.CallVirtual(this.primaryEnabledCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1380), BinaryData.ReadInt32(1384), BinaryData.ReadInt32(1388)));
-            BorderStyleSetter.CallVirtual(InstanceHolder42.CallVirtual(this.primaryEnabledCheckBox), BinaryData.ReadInt32(1392));
-            ForeColorSetter.CallVirtual(InstanceHolder42.CallVirtual(this.primaryEnabledCheckBox), BinaryData.ReadInt32(1396));
-            ColorSetter.CallVirtual(InstanceHolder42.CallVirtual(this.primaryEnabledCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1400), BinaryData.ReadInt32(1404), BinaryData.ReadInt32(1408)));
-            BackColorSetter.CallVirtual(this.primaryEnabledCheckBox, ColorFactory.Call(BinaryData.ReadInt32(1412), BinaryData.ReadInt32(1416), BinaryData.ReadInt32(1420)));
-            FontSetter.CallVirtual(this.primaryEnabledCheckBox, InstanceHolder26.Call(StringData.ReadString(192), BinaryData.ReadSingle(1424)));
-            InstanceHolder43.CallVirtual(this.primaryEnabledCheckBox, ControlDefaults.Call());
+            AutoSizeSetter.CallVirtual(this.primaryEnabledCheckBox, (((BinaryData.ReadInt32(1376)) != 0) ? true : false));
+            CheckBoxBorderColorSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.primaryEnabledCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1380), BinaryData.ReadInt32(1384), BinaryData.ReadInt32(1388)));
+            CheckBoxBorderRadiusSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.primaryEnabledCheckBox), BinaryData.ReadInt32(1392));
+            CheckBoxBorderThicknessSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.primaryEnabledCheckBox), BinaryData.ReadInt32(1396));
+            CheckBoxFillColorSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.primaryEnabledCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1400), BinaryData.ReadInt32(1404), BinaryData.ReadInt32(1408)));
+            CheckMarkColorSetter.CallVirtual(this.primaryEnabledCheckBox, ColorFactory.Call(BinaryData.ReadInt32(1412), BinaryData.ReadInt32(1416), BinaryData.ReadInt32(1420)));
+            FontSetter.CallVirtual(this.primaryEnabledCheckBox, FontFactory.Call(StringData.ReadString(192), BinaryData.ReadSingle(1424)));
+            ForeColorSetter.CallVirtual(this.primaryEnabledCheckBox, WhiteColor.Call());
             LocationSetter.CallVirtual(this.primaryEnabledCheckBox, new System.Drawing.Point(BinaryData.ReadInt32(1428), BinaryData.ReadInt32(1432)));
             NameSetter.CallVirtual(this.primaryEnabledCheckBox, StringData.ReadString(690));
             SizeSetter.CallVirtual(this.primaryEnabledCheckBox, new System.Drawing.Size(BinaryData.ReadInt32(1436), BinaryData.ReadInt32(1440)));
             TabIndexSetter.CallVirtual(this.primaryEnabledCheckBox, BinaryData.ReadInt32(1444));
             ControlTextSetter.CallVirtual(this.primaryEnabledCheckBox, StringData.ReadString(705));
-            InstanceHolder01.CallVirtual(FlatAppearanceAccessor.CallVirtual(this.primaryEnabledCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1448), BinaryData.ReadInt32(1452), BinaryData.ReadInt32(1456)));
-            BorderStyleSetter.CallVirtual(FlatAppearanceAccessor.CallVirtual(this.primaryEnabledCheckBox), BinaryData.ReadInt32(1460));
-            ForeColorSetter.CallVirtual(FlatAppearanceAccessor.CallVirtual(this.primaryEnabledCheckBox), BinaryData.ReadInt32(1464));
-            ColorSetter.CallVirtual(FlatAppearanceAccessor.CallVirtual(this.primaryEnabledCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1468), BinaryData.ReadInt32(1472), BinaryData.ReadInt32(1476)));
-            InstanceHolder19.CallVirtual(this.primaryEnabledCheckBox, (((BinaryData.ReadInt32(1480)) != 0) ? true : false));
+            CheckBoxBorderColorSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.primaryEnabledCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1448), BinaryData.ReadInt32(1452), BinaryData.ReadInt32(1456)));
+            CheckBoxBorderRadiusSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.primaryEnabledCheckBox), BinaryData.ReadInt32(1460));
+            CheckBoxBorderThicknessSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.primaryEnabledCheckBox), BinaryData.ReadInt32(1464));
+            CheckBoxFillColorSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.primaryEnabledCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1468), BinaryData.ReadInt32(1472), BinaryData.ReadInt32(1476)));
+            VisualStyleBackColorSetter.CallVirtual(this.primaryEnabledCheckBox, (((BinaryData.ReadInt32(1480)) != 0) ? true : false));
             ChangeBinder.CallVirtual(this.primaryEnabledCheckBox, new System.EventHandler(this.OnStartHotkeyChanged));
             // 
             // primaryTitleLabel
             // 
-            InstanceHolder51.CallVirtual(this.primaryTitleLabel, ColorDefaults.Call());
-            FontAssigner.CallVirtual(this.primaryTitleLabel, InstanceHolder26.Call(StringData.ReadString(192), BinaryData.ReadSingle(1484)));
-            ForeColorAssigner.CallVirtual(this.primaryTitleLabel, ControlDefaults.Call());
-            UseCompatibleSetter.CallVirtual(this.primaryTitleLabel, (((BinaryData.ReadInt32(1488)) != 0) ? true : false));
+            BackColorSetter.CallVirtual(this.primaryTitleLabel, TransparentColor.Call());
+            FontAssigner.CallVirtual(this.primaryTitleLabel, FontFactory.Call(StringData.ReadString(192), BinaryData.ReadSingle(1484)));
+            ForeColorAssigner.CallVirtual(this.primaryTitleLabel, WhiteColor.Call());
+            SelectionEnabledSetter.CallVirtual(this.primaryTitleLabel, (((BinaryData.ReadInt32(1488)) != 0) ? true : false));
             LocationSetter.CallVirtual(this.primaryTitleLabel, new System.Drawing.Point(BinaryData.ReadInt32(1492), BinaryData.ReadInt32(1496)));
             NameSetter.CallVirtual(this.primaryTitleLabel, StringData.ReadString(45));
             SizeSetter.CallVirtual(this.primaryTitleLabel, new System.Drawing.Size(BinaryData.ReadInt32(1500), BinaryData.ReadInt32(1504)));
@@ -437,146 +437,146 @@ namespace App.Controls
             // 
             // primaryIntervalTrackBar
             // 
-            InstanceHolder44.CallVirtual(this.primaryIntervalTrackBar, ColorFactory.Call(BinaryData.ReadInt32(1512), BinaryData.ReadInt32(1516), BinaryData.ReadInt32(1520)));
-            ParentContainerAdder.CallVirtual(InstanceHolder34.CallVirtual(this.primaryIntervalTrackBar), this.primaryIntervalTrackBar);
+            TrackBarFillColorSetter.CallVirtual(this.primaryIntervalTrackBar, ColorFactory.Call(BinaryData.ReadInt32(1512), BinaryData.ReadInt32(1516), BinaryData.ReadInt32(1520)));
+            ParentSetter.CallVirtual(TrackBarHoverStateAccessor.CallVirtual(this.primaryIntervalTrackBar), this.primaryIntervalTrackBar);
             LocationSetter.CallVirtual(this.primaryIntervalTrackBar, new System.Drawing.Point(BinaryData.ReadInt32(1524), BinaryData.ReadInt32(1528)));
             TrackBarRangeSetter.CallVirtual(this.primaryIntervalTrackBar, BinaryData.ReadInt32(1532));
-            ControlWidthSetter.CallVirtual(this.primaryIntervalTrackBar, BinaryData.ReadInt32(1536));
+            TrackBarMinimumSetter.CallVirtual(this.primaryIntervalTrackBar, BinaryData.ReadInt32(1536));
             NameSetter.CallVirtual(this.primaryIntervalTrackBar, StringData.ReadString(743));
             SizeSetter.CallVirtual(this.primaryIntervalTrackBar, new System.Drawing.Size(BinaryData.ReadInt32(1540), BinaryData.ReadInt32(1544)));
             TabIndexSetter.CallVirtual(this.primaryIntervalTrackBar, BinaryData.ReadInt32(1548));
-            InstanceHolder56.CallVirtual(this.primaryIntervalTrackBar, ColorFactory.Call(BinaryData.ReadInt32(1552), BinaryData.ReadInt32(1556), BinaryData.ReadInt32(1560)));
-            ControlHeightSetter.CallVirtual(this.primaryIntervalTrackBar, BinaryData.ReadInt32(1564));
-            InstanceHolder60.CallVirtual(this.primaryIntervalTrackBar, new System.EventHandler(this.OnPrimaryIntervalScroll));
+            ThumbColorSetter.CallVirtual(this.primaryIntervalTrackBar, ColorFactory.Call(BinaryData.ReadInt32(1552), BinaryData.ReadInt32(1556), BinaryData.ReadInt32(1560)));
+            TrackBarValueSetter.CallVirtual(this.primaryIntervalTrackBar, BinaryData.ReadInt32(1564));
+            ValueChangedBinder.CallVirtual(this.primaryIntervalTrackBar, new System.EventHandler(this.OnPrimaryIntervalScroll));
             // 
             // secondaryPanel
             // 
-            ControlPaddingSetter.CallVirtual(this.secondaryPanel, ColorFactory.Call(BinaryData.ReadInt32(1568), BinaryData.ReadInt32(1572), BinaryData.ReadInt32(1576)));
-            TabStopSetter.CallVirtual(this.secondaryPanel, BinaryData.ReadInt32(1580));
-            ControlTabSetter.CallVirtual(this.secondaryPanel, BinaryData.ReadInt32(1584));
-            InstanceHolder28.CallVirtual(ControlsAccessor.CallVirtual(this.secondaryPanel), this.exitHotkeyCheckBox);
-            InstanceHolder28.CallVirtual(ControlsAccessor.CallVirtual(this.secondaryPanel), this.secondaryIntervalTrackBar);
-            InstanceHolder28.CallVirtual(ControlsAccessor.CallVirtual(this.secondaryPanel), this.secondaryHotkeyButton);
-            InstanceHolder28.CallVirtual(ControlsAccessor.CallVirtual(this.secondaryPanel), this.secondaryClickCheckBox);
-            InstanceHolder28.CallVirtual(ControlsAccessor.CallVirtual(this.secondaryPanel), this.soundCheckBox);
-            InstanceHolder28.CallVirtual(ControlsAccessor.CallVirtual(this.secondaryPanel), this.secondaryIntervalLabel);
-            InstanceHolder28.CallVirtual(ControlsAccessor.CallVirtual(this.secondaryPanel), this.secondaryEnabledCheckBox);
-            InstanceHolder28.CallVirtual(ControlsAccessor.CallVirtual(this.secondaryPanel), this.secondaryTitleLabel);
+            PanelBorderColorSetter.CallVirtual(this.secondaryPanel, ColorFactory.Call(BinaryData.ReadInt32(1568), BinaryData.ReadInt32(1572), BinaryData.ReadInt32(1576)));
+            PanelBorderRadiusSetter.CallVirtual(this.secondaryPanel, BinaryData.ReadInt32(1580));
+            PanelBorderThicknessSetter.CallVirtual(this.secondaryPanel, BinaryData.ReadInt32(1584));
+            ControlAdder.CallVirtual(ControlsAccessor.CallVirtual(this.secondaryPanel), this.exitHotkeyCheckBox);
+            ControlAdder.CallVirtual(ControlsAccessor.CallVirtual(this.secondaryPanel), this.secondaryIntervalTrackBar);
+            ControlAdder.CallVirtual(ControlsAccessor.CallVirtual(this.secondaryPanel), this.secondaryHotkeyButton);
+            ControlAdder.CallVirtual(ControlsAccessor.CallVirtual(this.secondaryPanel), this.secondaryClickCheckBox);
+            ControlAdder.CallVirtual(ControlsAccessor.CallVirtual(this.secondaryPanel), this.soundCheckBox);
+            ControlAdder.CallVirtual(ControlsAccessor.CallVirtual(this.secondaryPanel), this.secondaryIntervalLabel);
+            ControlAdder.CallVirtual(ControlsAccessor.CallVirtual(this.secondaryPanel), this.secondaryEnabledCheckBox);
+            ControlAdder.CallVirtual(ControlsAccessor.CallVirtual(this.secondaryPanel), this.secondaryTitleLabel);
             LocationSetter.CallVirtual(this.secondaryPanel, new System.Drawing.Point(BinaryData.ReadInt32(1588), BinaryData.ReadInt32(1592)));
             NameSetter.CallVirtual(this.secondaryPanel, StringData.ReadString(163));
-            ParentSetter.CallVirtual(ParentGetter.CallVirtual(this.secondaryPanel), this.secondaryPanel);
+            ParentSetter.CallVirtual(PanelShadowAccessor.CallVirtual(this.secondaryPanel), this.secondaryPanel);
             SizeSetter.CallVirtual(this.secondaryPanel, new System.Drawing.Size(BinaryData.ReadInt32(1596), BinaryData.ReadInt32(1600)));
             TabIndexSetter.CallVirtual(this.secondaryPanel, BinaryData.ReadInt32(1604));
             // 
             // exitHotkeyCheckBox
             // 
-            CheckStateSetter.CallVirtual(this.exitHotkeyCheckBox, (((BinaryData.ReadInt32(1608)) != 0) ? true : false));
-            InstanceHolder01.CallVirtual(InstanceHolder42.CallVirtual(this.exitHotkeyCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1612), BinaryData.ReadInt32(1616), BinaryData.ReadInt32(1620)));
-            BorderStyleSetter.CallVirtual(InstanceHolder42.CallVirtual(this.exitHotkeyCheckBox), BinaryData.ReadInt32(1624));
-            ForeColorSetter.CallVirtual(InstanceHolder42.CallVirtual(this.exitHotkeyCheckBox), BinaryData.ReadInt32(1628));
-            ColorSetter.CallVirtual(InstanceHolder42.CallVirtual(this.exitHotkeyCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1632), BinaryData.ReadInt32(1636), BinaryData.ReadInt32(1640)));
-            BackColorSetter.CallVirtual(this.exitHotkeyCheckBox, ColorFactory.Call(BinaryData.ReadInt32(1644), BinaryData.ReadInt32(1648), BinaryData.ReadInt32(1652)));
-            FontSetter.CallVirtual(this.exitHotkeyCheckBox, InstanceHolder26.Call(StringData.ReadString(192), BinaryData.ReadSingle(1656)));
-            InstanceHolder43.CallVirtual(this.exitHotkeyCheckBox, ControlDefaults.Call());
+            AutoSizeSetter.CallVirtual(this.exitHotkeyCheckBox, (((BinaryData.ReadInt32(1608)) != 0) ? true : false));
+            CheckBoxBorderColorSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.exitHotkeyCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1612), BinaryData.ReadInt32(1616), BinaryData.ReadInt32(1620)));
+            CheckBoxBorderRadiusSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.exitHotkeyCheckBox), BinaryData.ReadInt32(1624));
+            CheckBoxBorderThicknessSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.exitHotkeyCheckBox), BinaryData.ReadInt32(1628));
+            CheckBoxFillColorSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.exitHotkeyCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1632), BinaryData.ReadInt32(1636), BinaryData.ReadInt32(1640)));
+            CheckMarkColorSetter.CallVirtual(this.exitHotkeyCheckBox, ColorFactory.Call(BinaryData.ReadInt32(1644), BinaryData.ReadInt32(1648), BinaryData.ReadInt32(1652)));
+            FontSetter.CallVirtual(this.exitHotkeyCheckBox, FontFactory.Call(StringData.ReadString(192), BinaryData.ReadSingle(1656)));
+            ForeColorSetter.CallVirtual(this.exitHotkeyCheckBox, WhiteColor.Call());
             LocationSetter.CallVirtual(this.exitHotkeyCheckBox, new System.Drawing.Point(BinaryData.ReadInt32(1660), BinaryData.ReadInt32(1664)));
             NameSetter.CallVirtual(this.exitHotkeyCheckBox, StringData.ReadString(752));
             SizeSetter.CallVirtual(this.exitHotkeyCheckBox, new System.Drawing.Size(BinaryData.ReadInt32(1668), BinaryData.ReadInt32(1672)));
             TabIndexSetter.CallVirtual(this.exitHotkeyCheckBox, BinaryData.ReadInt32(1676));
             ControlTextSetter.CallVirtual(this.exitHotkeyCheckBox, StringData.ReadString(775));
-            InstanceHolder01.CallVirtual(FlatAppearanceAccessor.CallVirtual(this.exitHotkeyCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1680), BinaryData.ReadInt32(1684), BinaryData.ReadInt32(1688)));
-            BorderStyleSetter.CallVirtual(FlatAppearanceAccessor.CallVirtual(this.exitHotkeyCheckBox), BinaryData.ReadInt32(1692));
-            ForeColorSetter.CallVirtual(FlatAppearanceAccessor.CallVirtual(this.exitHotkeyCheckBox), BinaryData.ReadInt32(1696));
-            ColorSetter.CallVirtual(FlatAppearanceAccessor.CallVirtual(this.exitHotkeyCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1700), BinaryData.ReadInt32(1704), BinaryData.ReadInt32(1708)));
-            InstanceHolder19.CallVirtual(this.exitHotkeyCheckBox, (((BinaryData.ReadInt32(1712)) != 0) ? true : false));
+            CheckBoxBorderColorSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.exitHotkeyCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1680), BinaryData.ReadInt32(1684), BinaryData.ReadInt32(1688)));
+            CheckBoxBorderRadiusSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.exitHotkeyCheckBox), BinaryData.ReadInt32(1692));
+            CheckBoxBorderThicknessSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.exitHotkeyCheckBox), BinaryData.ReadInt32(1696));
+            CheckBoxFillColorSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.exitHotkeyCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1700), BinaryData.ReadInt32(1704), BinaryData.ReadInt32(1708)));
+            VisualStyleBackColorSetter.CallVirtual(this.exitHotkeyCheckBox, (((BinaryData.ReadInt32(1712)) != 0) ? true : false));
             ChangeBinder.CallVirtual(this.exitHotkeyCheckBox, new System.EventHandler(this.OnExitHotkeyChanged));
             // 
             // secondaryIntervalTrackBar
             // 
-            InstanceHolder44.CallVirtual(this.secondaryIntervalTrackBar, ColorFactory.Call(BinaryData.ReadInt32(1716), BinaryData.ReadInt32(1720), BinaryData.ReadInt32(1724)));
-            ParentContainerAdder.CallVirtual(InstanceHolder34.CallVirtual(this.secondaryIntervalTrackBar), this.secondaryIntervalTrackBar);
+            TrackBarFillColorSetter.CallVirtual(this.secondaryIntervalTrackBar, ColorFactory.Call(BinaryData.ReadInt32(1716), BinaryData.ReadInt32(1720), BinaryData.ReadInt32(1724)));
+            ParentSetter.CallVirtual(TrackBarHoverStateAccessor.CallVirtual(this.secondaryIntervalTrackBar), this.secondaryIntervalTrackBar);
             LocationSetter.CallVirtual(this.secondaryIntervalTrackBar, new System.Drawing.Point(BinaryData.ReadInt32(1728), BinaryData.ReadInt32(1732)));
             TrackBarRangeSetter.CallVirtual(this.secondaryIntervalTrackBar, BinaryData.ReadInt32(1736));
-            ControlWidthSetter.CallVirtual(this.secondaryIntervalTrackBar, BinaryData.ReadInt32(1740));
+            TrackBarMinimumSetter.CallVirtual(this.secondaryIntervalTrackBar, BinaryData.ReadInt32(1740));
             NameSetter.CallVirtual(this.secondaryIntervalTrackBar, StringData.ReadString(800));
             SizeSetter.CallVirtual(this.secondaryIntervalTrackBar, new System.Drawing.Size(BinaryData.ReadInt32(1744), BinaryData.ReadInt32(1748)));
             TabIndexSetter.CallVirtual(this.secondaryIntervalTrackBar, BinaryData.ReadInt32(1752));
-            InstanceHolder56.CallVirtual(this.secondaryIntervalTrackBar, ColorFactory.Call(BinaryData.ReadInt32(1756), BinaryData.ReadInt32(1760), BinaryData.ReadInt32(1764)));
-            ControlHeightSetter.CallVirtual(this.secondaryIntervalTrackBar, BinaryData.ReadInt32(1768));
-            InstanceHolder60.CallVirtual(this.secondaryIntervalTrackBar, new System.EventHandler(this.OnSecondaryIntervalScroll));
+            ThumbColorSetter.CallVirtual(this.secondaryIntervalTrackBar, ColorFactory.Call(BinaryData.ReadInt32(1756), BinaryData.ReadInt32(1760), BinaryData.ReadInt32(1764)));
+            TrackBarValueSetter.CallVirtual(this.secondaryIntervalTrackBar, BinaryData.ReadInt32(1768));
+            ValueChangedBinder.CallVirtual(this.secondaryIntervalTrackBar, new System.EventHandler(this.OnSecondaryIntervalScroll));
             // 
             // secondaryHotkeyButton
             // 
-            ControlReorderer.CallVirtual(InstanceHolder24.CallVirtual(this.secondaryHotkeyButton), this.secondaryHotkeyButton);
-            ControlIndexer.CallVirtual(ControlRemover.CallVirtual(this.secondaryHotkeyButton), this.secondaryHotkeyButton);
-            ControlPaddingAssigner.CallVirtual(this.secondaryHotkeyButton, ColorDefaults.Call());
-            FontSetter.CallVirtual(this.secondaryHotkeyButton, InstanceHolder26.Call(StringData.ReadString(192), BinaryData.ReadSingle(1772)));
-            InstanceHolder43.CallVirtual(this.secondaryHotkeyButton, ControlDefaults.Call());
-            StateColorSetter.CallVirtual(InstanceHolder38.CallVirtual(this.secondaryHotkeyButton), ColorDefaults.Call());
-            ControlReorderer.CallVirtual(InstanceHolder38.CallVirtual(this.secondaryHotkeyButton), this.secondaryHotkeyButton);
+            ParentSetter.CallVirtual(ButtonCheckedStateAccessor.CallVirtual(this.secondaryHotkeyButton), this.secondaryHotkeyButton);
+            ParentSetter.CallVirtual(CustomImagesAccessor.CallVirtual(this.secondaryHotkeyButton), this.secondaryHotkeyButton);
+            ButtonFillColorSetter.CallVirtual(this.secondaryHotkeyButton, TransparentColor.Call());
+            FontSetter.CallVirtual(this.secondaryHotkeyButton, FontFactory.Call(StringData.ReadString(192), BinaryData.ReadSingle(1772)));
+            ForeColorSetter.CallVirtual(this.secondaryHotkeyButton, WhiteColor.Call());
+            StateColorSetter.CallVirtual(ButtonHoverStateAccessor.CallVirtual(this.secondaryHotkeyButton), TransparentColor.Call());
+            ParentSetter.CallVirtual(ButtonHoverStateAccessor.CallVirtual(this.secondaryHotkeyButton), this.secondaryHotkeyButton);
             LocationSetter.CallVirtual(this.secondaryHotkeyButton, new System.Drawing.Point(BinaryData.ReadInt32(1776), BinaryData.ReadInt32(1780)));
             NameSetter.CallVirtual(this.secondaryHotkeyButton, StringData.ReadString(809));
-            ControlTagSetter.CallVirtual(this.secondaryHotkeyButton, BinaryData.ReadInt32(1784));
-            ParentSetter.CallVirtual(InstanceHolder02.CallVirtual(this.secondaryHotkeyButton), this.secondaryHotkeyButton);
+            PressedDepthSetter.CallVirtual(this.secondaryHotkeyButton, BinaryData.ReadInt32(1784));
+            ParentSetter.CallVirtual(ButtonShadowAccessor.CallVirtual(this.secondaryHotkeyButton), this.secondaryHotkeyButton);
             SizeSetter.CallVirtual(this.secondaryHotkeyButton, new System.Drawing.Size(BinaryData.ReadInt32(1788), BinaryData.ReadInt32(1792)));
             TabIndexSetter.CallVirtual(this.secondaryHotkeyButton, BinaryData.ReadInt32(1796));
             ControlTextSetter.CallVirtual(this.secondaryHotkeyButton, StringData.ReadString(432));
             TextAlignSetter.CallVirtual(this.secondaryHotkeyButton, ((System.Windows.Forms.HorizontalAlignment)(BinaryData.ReadInt32(1800))));
-            PositionSetter.CallVirtual(this.secondaryHotkeyButton, new System.Drawing.Point(BinaryData.ReadInt32(1804), BinaryData.ReadInt32(1808)));
+            TextOffsetSetter.CallVirtual(this.secondaryHotkeyButton, new System.Drawing.Point(BinaryData.ReadInt32(1804), BinaryData.ReadInt32(1808)));
             TextTransformSetter.CallVirtual(this.secondaryHotkeyButton, ((Siticone.UI.WinForms.Enums.TextTransform)(BinaryData.ReadInt32(1812))));
             ClickBinder.CallVirtual(this.secondaryHotkeyButton, new System.EventHandler(this.OnSecondaryHotkeyClick));
             KeyDownBinder.CallVirtual(this.secondaryHotkeyButton, new System.Windows.Forms.KeyEventHandler(this.OnSecondaryHotkeyKeyDown));
             // 
             // secondaryClickCheckBox
             // 
-            CheckStateSetter.CallVirtual(this.secondaryClickCheckBox, (((BinaryData.ReadInt32(1816)) != 0) ? true : false));
-            InstanceHolder01.CallVirtual(InstanceHolder42.CallVirtual(this.secondaryClickCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1820), BinaryData.ReadInt32(1824), BinaryData.ReadInt32(1828)));
-            BorderStyleSetter.CallVirtual(InstanceHolder42.CallVirtual(this.secondaryClickCheckBox), BinaryData.ReadInt32(1832));
-            ForeColorSetter.CallVirtual(InstanceHolder42.CallVirtual(this.secondaryClickCheckBox), BinaryData.ReadInt32(1836));
-            ColorSetter.CallVirtual(InstanceHolder42.CallVirtual(this.secondaryClickCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1840), BinaryData.ReadInt32(1844), BinaryData.ReadInt32(1848)));
-            BackColorSetter.CallVirtual(this.secondaryClickCheckBox, ColorFactory.Call(BinaryData.ReadInt32(1852), BinaryData.ReadInt32(1856), BinaryData.ReadInt32(1860)));
-            FontSetter.CallVirtual(this.secondaryClickCheckBox, InstanceHolder26.Call(StringData.ReadString(192), BinaryData.ReadSingle(1864)));
-            InstanceHolder43.CallVirtual(this.secondaryClickCheckBox, ControlDefaults.Call());
+            AutoSizeSetter.CallVirtual(this.secondaryClickCheckBox, (((BinaryData.ReadInt32(1816)) != 0) ? true : false));
+            CheckBoxBorderColorSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.secondaryClickCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1820), BinaryData.ReadInt32(1824), BinaryData.ReadInt32(1828)));
+            CheckBoxBorderRadiusSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.secondaryClickCheckBox), BinaryData.ReadInt32(1832));
+            CheckBoxBorderThicknessSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.secondaryClickCheckBox), BinaryData.ReadInt32(1836));
+            CheckBoxFillColorSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.secondaryClickCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1840), BinaryData.ReadInt32(1844), BinaryData.ReadInt32(1848)));
+            CheckMarkColorSetter.CallVirtual(this.secondaryClickCheckBox, ColorFactory.Call(BinaryData.ReadInt32(1852), BinaryData.ReadInt32(1856), BinaryData.ReadInt32(1860)));
+            FontSetter.CallVirtual(this.secondaryClickCheckBox, FontFactory.Call(StringData.ReadString(192), BinaryData.ReadSingle(1864)));
+            ForeColorSetter.CallVirtual(this.secondaryClickCheckBox, WhiteColor.Call());
             LocationSetter.CallVirtual(this.secondaryClickCheckBox, new System.Drawing.Point(BinaryData.ReadInt32(1868), BinaryData.ReadInt32(1872)));
             NameSetter.CallVirtual(this.secondaryClickCheckBox, StringData.ReadString(826));
             SizeSetter.CallVirtual(this.secondaryClickCheckBox, new System.Drawing.Size(BinaryData.ReadInt32(1876), BinaryData.ReadInt32(1880)));
             TabIndexSetter.CallVirtual(this.secondaryClickCheckBox, BinaryData.ReadInt32(1884));
             ControlTextSetter.CallVirtual(this.secondaryClickCheckBox, StringData.ReadString(845));
-            InstanceHolder01.CallVirtual(FlatAppearanceAccessor.CallVirtual(this.secondaryClickCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1888), BinaryData.ReadInt32(1892), BinaryData.ReadInt32(1896)));
-            BorderStyleSetter.CallVirtual(FlatAppearanceAccessor.CallVirtual(this.secondaryClickCheckBox), BinaryData.ReadInt32(1900));
-            ForeColorSetter.CallVirtual(FlatAppearanceAccessor.CallVirtual(this.secondaryClickCheckBox), BinaryData.ReadInt32(1904));
-            ColorSetter.CallVirtual(FlatAppearanceAccessor.CallVirtual(this.secondaryClickCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1908), BinaryData.ReadInt32(1912), BinaryData.ReadInt32(1916)));
-            InstanceHolder19.CallVirtual(this.secondaryClickCheckBox, (((BinaryData.ReadInt32(1920)) != 0) ? true : false));
+            CheckBoxBorderColorSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.secondaryClickCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1888), BinaryData.ReadInt32(1892), BinaryData.ReadInt32(1896)));
+            CheckBoxBorderRadiusSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.secondaryClickCheckBox), BinaryData.ReadInt32(1900));
+            CheckBoxBorderThicknessSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.secondaryClickCheckBox), BinaryData.ReadInt32(1904));
+            CheckBoxFillColorSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.secondaryClickCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1908), BinaryData.ReadInt32(1912), BinaryData.ReadInt32(1916)));
+            VisualStyleBackColorSetter.CallVirtual(this.secondaryClickCheckBox, (((BinaryData.ReadInt32(1920)) != 0) ? true : false));
             ChangeBinder.CallVirtual(this.secondaryClickCheckBox, new System.EventHandler(this.OnSecondaryClickChanged));
             // 
             // soundCheckBox
             // 
-            CheckStateSetter.CallVirtual(this.soundCheckBox, (((BinaryData.ReadInt32(1924)) != 0) ? true : false));
-            InstanceHolder01.CallVirtual(InstanceHolder42.CallVirtual(this.soundCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1928), BinaryData.ReadInt32(1932), BinaryData.ReadInt32(1936)));
-            BorderStyleSetter.CallVirtual(InstanceHolder42.CallVirtual(this.soundCheckBox), BinaryData.ReadInt32(1940));
-            ForeColorSetter.CallVirtual(InstanceHolder42.CallVirtual(this.soundCheckBox), BinaryData.ReadInt32(1944));
-            ColorSetter.CallVirtual(InstanceHolder42.CallVirtual(this.soundCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1948), BinaryData.ReadInt32(1952), BinaryData.ReadInt32(1956)));
-            BackColorSetter.CallVirtual(this.soundCheckBox, ColorFactory.Call(BinaryData.ReadInt32(1960), BinaryData.ReadInt32(1964), BinaryData.ReadInt32(1968)));
-            FontSetter.CallVirtual(this.soundCheckBox, InstanceHolder26.Call(StringData.ReadString(192), BinaryData.ReadSingle(1972)));
-            InstanceHolder43.CallVirtual(this.soundCheckBox, ControlDefaults.Call());
+            AutoSizeSetter.CallVirtual(this.soundCheckBox, (((BinaryData.ReadInt32(1924)) != 0) ? true : false));
+            CheckBoxBorderColorSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.soundCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1928), BinaryData.ReadInt32(1932), BinaryData.ReadInt32(1936)));
+            CheckBoxBorderRadiusSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.soundCheckBox), BinaryData.ReadInt32(1940));
+            CheckBoxBorderThicknessSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.soundCheckBox), BinaryData.ReadInt32(1944));
+            CheckBoxFillColorSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.soundCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1948), BinaryData.ReadInt32(1952), BinaryData.ReadInt32(1956)));
+            CheckMarkColorSetter.CallVirtual(this.soundCheckBox, ColorFactory.Call(BinaryData.ReadInt32(1960), BinaryData.ReadInt32(1964), BinaryData.ReadInt32(1968)));
+            FontSetter.CallVirtual(this.soundCheckBox, FontFactory.Call(StringData.ReadString(192), BinaryData.ReadSingle(1972)));
+            ForeColorSetter.CallVirtual(this.soundCheckBox, WhiteColor.Call());
             LocationSetter.CallVirtual(this.soundCheckBox, new System.Drawing.Point(BinaryData.ReadInt32(1976), BinaryData.ReadInt32(1980)));
             NameSetter.CallVirtual(this.soundCheckBox, StringData.ReadString(864));
             SizeSetter.CallVirtual(this.soundCheckBox, new System.Drawing.Size(BinaryData.ReadInt32(1984), BinaryData.ReadInt32(1988)));
             TabIndexSetter.CallVirtual(this.soundCheckBox, BinaryData.ReadInt32(1992));
             ControlTextSetter.CallVirtual(this.soundCheckBox, StringData.ReadString(599));
-            InstanceHolder01.CallVirtual(FlatAppearanceAccessor.CallVirtual(this.soundCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1996), BinaryData.ReadInt32(2000), BinaryData.ReadInt32(2004)));
-            BorderStyleSetter.CallVirtual(FlatAppearanceAccessor.CallVirtual(this.soundCheckBox), BinaryData.ReadInt32(2008));
-            ForeColorSetter.CallVirtual(FlatAppearanceAccessor.CallVirtual(this.soundCheckBox), BinaryData.ReadInt32(2012));
-            ColorSetter.CallVirtual(FlatAppearanceAccessor.CallVirtual(this.soundCheckBox), ColorFactory.Call(BinaryData.ReadInt32(2016), BinaryData.ReadInt32(2020), BinaryData.ReadInt32(2024)));
-            InstanceHolder19.CallVirtual(this.soundCheckBox, (((BinaryData.ReadInt32(2028)) != 0) ? true : false));
+            CheckBoxBorderColorSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.soundCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1996), BinaryData.ReadInt32(2000), BinaryData.ReadInt32(2004)));
+            CheckBoxBorderRadiusSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.soundCheckBox), BinaryData.ReadInt32(2008));
+            CheckBoxBorderThicknessSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.soundCheckBox), BinaryData.ReadInt32(2012));
+            CheckBoxFillColorSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.soundCheckBox), ColorFactory.Call(BinaryData.ReadInt32(2016), BinaryData.ReadInt32(2020), BinaryData.ReadInt32(2024)));
+            VisualStyleBackColorSetter.CallVirtual(this.soundCheckBox, (((BinaryData.ReadInt32(2028)) != 0) ? true : false));
             ChangeBinder.CallVirtual(this.soundCheckBox, new System.EventHandler(this.OnSoundChanged));
             // 
             // secondaryIntervalLabel
             // 
-            InstanceHolder29.CallVirtual(this.secondaryIntervalLabel, ((System.Windows.Forms.AnchorStyles)(BinaryData.ReadInt32(2032))));
-            InstanceHolder51.CallVirtual(this.secondaryIntervalLabel, ColorDefaults.Call());
-            FontAssigner.CallVirtual(this.secondaryIntervalLabel, InstanceHolder26.Call(StringData.ReadString(192), BinaryData.ReadSingle(2036)));
-            ForeColorAssigner.CallVirtual(this.secondaryIntervalLabel, ControlDefaults.Call());
-            UseCompatibleSetter.CallVirtual(this.secondaryIntervalLabel, (((BinaryData.ReadInt32(2040)) != 0) ? true : false));
+            AnchorSetter.CallVirtual(this.secondaryIntervalLabel, ((System.Windows.Forms.AnchorStyles)(BinaryData.ReadInt32(2032))));
+            BackColorSetter.CallVirtual(this.secondaryIntervalLabel, TransparentColor.Call());
+            FontAssigner.CallVirtual(this.secondaryIntervalLabel, FontFactory.Call(StringData.ReadString(192), BinaryData.ReadSingle(2036)));
+            ForeColorAssigner.CallVirtual(this.secondaryIntervalLabel, WhiteColor.Call());
+            SelectionEnabledSetter.CallVirtual(this.secondaryIntervalLabel, (((BinaryData.ReadInt32(2040)) != 0) ? true : false));
             LocationSetter.CallVirtual(this.secondaryIntervalLabel, new System.Drawing.Point(BinaryData.ReadInt32(2044), BinaryData.ReadInt32(2048)));
             NameSetter.CallVirtual(this.secondaryIntervalLabel, StringData.ReadString(893));
             SizeSetter.CallVirtual(this.secondaryIntervalLabel, new System.Drawing.Size(BinaryData.ReadInt32(2052), BinaryData.ReadInt32(2056)));
@@ -585,32 +585,32 @@ namespace App.Controls
             // 
             // secondaryEnabledCheckBox
             // 
-            CheckStateSetter.CallVirtual(this.secondaryEnabledCheckBox, (((BinaryData.ReadInt32(2064)) != 0) ? true : false));
-            InstanceHolder01.CallVirtual(InstanceHolder42.CallVirtual(this.secondaryEnabledCheckBox), ColorFactory.Call(BinaryData.ReadInt32(2068), BinaryData.ReadInt32(2072), BinaryData.ReadInt32(2076)));
-            BorderStyleSetter.CallVirtual(InstanceHolder42.CallVirtual(this.secondaryEnabledCheckBox), BinaryData.ReadInt32(2080));
-            ForeColorSetter.CallVirtual(InstanceHolder42.CallVirtual(this.secondaryEnabledCheckBox), BinaryData.ReadInt32(2084));
-            ColorSetter.CallVirtual(InstanceHolder42.CallVirtual(this.secondaryEnabledCheckBox), ColorFactory.Call(BinaryData.ReadInt32(2088), BinaryData.ReadInt32(2092), BinaryData.ReadInt32(2096)));
-            BackColorSetter.CallVirtual(this.secondaryEnabledCheckBox, ColorFactory.Call(BinaryData.ReadInt32(2100), BinaryData.ReadInt32(2104), BinaryData.ReadInt32(2108)));
-            FontSetter.CallVirtual(this.secondaryEnabledCheckBox, InstanceHolder26.Call(StringData.ReadString(192), BinaryData.ReadSingle(2112)));
-            InstanceHolder43.CallVirtual(this.secondaryEnabledCheckBox, ControlDefaults.Call());
+            AutoSizeSetter.CallVirtual(this.secondaryEnabledCheckBox, (((BinaryData.ReadInt32(2064)) != 0) ? true : false));
+            CheckBoxBorderColorSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.secondaryEnabledCheckBox), ColorFactory.Call(BinaryData.ReadInt32(2068), BinaryData.ReadInt32(2072), BinaryData.ReadInt32(2076)));
+            CheckBoxBorderRadiusSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.secondaryEnabledCheckBox), BinaryData.ReadInt32(2080));
+            CheckBoxBorderThicknessSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.secondaryEnabledCheckBox), BinaryData.ReadInt32(2084));
+            CheckBoxFillColorSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.secondaryEnabledCheckBox), ColorFactory.Call(BinaryData.ReadInt32(2088), BinaryData.ReadInt32(2092), BinaryData.ReadInt32(2096)));
+            CheckMarkColorSetter.CallVirtual(this.secondaryEnabledCheckBox, ColorFactory.Call(BinaryData.ReadInt32(2100), BinaryData.ReadInt32(2104), BinaryData.ReadInt32(2108)));
+            FontSetter.CallVirtual(this.secondaryEnabledCheckBox, FontFactory.Call(StringData.ReadString(192), BinaryData.ReadSingle(2112)));
+            ForeColorSetter.CallVirtual(this.secondaryEnabledCheckBox, WhiteColor.Call());
             LocationSetter.CallVirtual(this.secondaryEnabledCheckBox, new System.Drawing.Point(BinaryData.ReadInt32(2116), BinaryData.ReadInt32(2120)));
             NameSetter.CallVirtual(this.secondaryEnabledCheckBox, StringData.ReadString(906));
             SizeSetter.CallVirtual(this.secondaryEnabledCheckBox, new System.Drawing.Size(BinaryData.ReadInt32(2124), BinaryData.ReadInt32(2128)));
             TabIndexSetter.CallVirtual(this.secondaryEnabledCheckBox, BinaryData.ReadInt32(2132));
             ControlTextSetter.CallVirtual(this.secondaryEnabledCheckBox, StringData.ReadString(705));
-            InstanceHolder01.CallVirtual(FlatAppearanceAccessor.CallVirtual(this.secondaryEnabledCheckBox), ColorFactory.Call(BinaryData.ReadInt32(2136), BinaryData.ReadInt32(2140), BinaryData.ReadInt32(2144)));
-            BorderStyleSetter.CallVirtual(FlatAppearanceAccessor.CallVirtual(this.secondaryEnabledCheckBox), BinaryData.ReadInt32(2148));
-            ForeColorSetter.CallVirtual(FlatAppearanceAccessor.CallVirtual(this.secondaryEnabledCheckBox), BinaryData.ReadInt32(2152));
-            ColorSetter.CallVirtual(FlatAppearanceAccessor.CallVirtual(this.secondaryEnabledCheckBox), ColorFactory.Call(BinaryData.ReadInt32(2156), BinaryData.ReadInt32(2160), BinaryData.ReadInt32(2164)));
-            InstanceHolder19.CallVirtual(this.secondaryEnabledCheckBox, (((BinaryData.ReadInt32(2168)) != 0) ? true : false));
+            CheckBoxBorderColorSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.secondaryEnabledCheckBox), ColorFactory.Call(BinaryData.ReadInt32(2136), BinaryData.ReadInt32(2140), BinaryData.ReadInt32(2144)));
+            CheckBoxBorderRadiusSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.secondaryEnabledCheckBox), BinaryData.ReadInt32(2148));
+            CheckBoxBorderThicknessSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.secondaryEnabledCheckBox), BinaryData.ReadInt32(2152));
+            CheckBoxFillColorSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.secondaryEnabledCheckBox), ColorFactory.Call(BinaryData.ReadInt32(2156), BinaryData.ReadInt32(2160), BinaryData.ReadInt32(2164)));
+            VisualStyleBackColorSetter.CallVirtual(this.secondaryEnabledCheckBox, (((BinaryData.ReadInt32(2168)) != 0) ? true : false));
             ChangeBinder.CallVirtual(this.secondaryEnabledCheckBox, new System.EventHandler(this.OnSecondaryHotkeyChanged));
             // 
             // secondaryTitleLabel
             // 
-            InstanceHolder51.CallVirtual(this.secondaryTitleLabel, ColorDefaults.Call());
-            FontAssigner.CallVirtual(this.secondaryTitleLabel, InstanceHolder26.Call(StringData.ReadString(192), BinaryData.ReadSingle(2172)));
-            ForeColorAssigner.CallVirtual(this.secondaryTitleLabel, ControlDefaults.Call());
-            UseCompatibleSetter.CallVirtual(this.secondaryTitleLabel, (((BinaryData.ReadInt32(2176)) != 0) ? true : false));
+            BackColorSetter.CallVirtual(this.secondaryTitleLabel, TransparentColor.Call());
+            FontAssigner.CallVirtual(this.secondaryTitleLabel, FontFactory.Call(StringData.ReadString(192), BinaryData.ReadSingle(2172)));
+            ForeColorAssigner.CallVirtual(this.secondaryTitleLabel, WhiteColor.Call());
+            SelectionEnabledSetter.CallVirtual(this.secondaryTitleLabel, (((BinaryData.ReadInt32(2176)) != 0) ? true : false));
             LocationSetter.CallVirtual(this.secondaryTitleLabel, new System.Drawing.Point(BinaryData.ReadInt32(2180), BinaryData.ReadInt32(2184)));
             NameSetter.CallVirtual(this.secondaryTitleLabel, StringData.ReadString(921));
             SizeSetter.CallVirtual(this.secondaryTitleLabel, new System.Drawing.Size(BinaryData.ReadInt32(2188), BinaryData.ReadInt32(2192)));
@@ -625,24 +625,24 @@ namespace App.Controls
             // randomizeTimer
             // 
             TimerEnabledSetter.CallVirtual(this.randomizeTimer, (((BinaryData.ReadInt32(2204)) != 0) ? true : false));
-            TimerStarter.CallVirtual(this.randomizeTimer, BinaryData.ReadInt32(2208));
+            TimerIntervalSetter.CallVirtual(this.randomizeTimer, BinaryData.ReadInt32(2208));
             TimerTickBinder.CallVirtual(this.randomizeTimer, new System.EventHandler(this.OnRandomizeTimerTick));
             // 
             // FadingPanel
             // 
             AutoScaleDimensionsSetter.Call(this, new System.Drawing.SizeF(BinaryData.ReadSingle(2212), BinaryData.ReadSingle(2216)));
-            InstanceHolder47.Call(this, ((System.Windows.Forms.AutoScaleMode)(BinaryData.ReadInt32(2220))));
-            InstanceHolder51.CallVirtual(this, ColorFactory.Call(BinaryData.ReadInt32(2224), BinaryData.ReadInt32(2228), BinaryData.ReadInt32(2232)));
-            InstanceHolder28.CallVirtual(ControlsAccessor.Call(this), this.secondaryPanel);
-            InstanceHolder28.CallVirtual(ControlsAccessor.Call(this), this.primaryIntervalTrackBar);
-            InstanceHolder28.CallVirtual(ControlsAccessor.Call(this), this.primaryPanel);
+            AutoScaleModeSetter.Call(this, ((System.Windows.Forms.AutoScaleMode)(BinaryData.ReadInt32(2220))));
+            BackColorSetter.CallVirtual(this, ColorFactory.Call(BinaryData.ReadInt32(2224), BinaryData.ReadInt32(2228), BinaryData.ReadInt32(2232)));
+            ControlAdder.CallVirtual(ControlsAccessor.Call(this), this.secondaryPanel);
+            ControlAdder.CallVirtual(ControlsAccessor.Call(this), this.primaryIntervalTrackBar);
+            ControlAdder.CallVirtual(ControlsAccessor.Call(this), this.primaryPanel);
             NameSetter.Call(this, StringData.ReadString(218));
             SizeSetter.Call(this, new System.Drawing.Size(BinaryData.ReadInt32(2236), BinaryData.ReadInt32(2240)));
-            InstanceHolder45.CallVirtual(this.primaryPanel, (((BinaryData.ReadInt32(2244)) != 0) ? true : false));
-            LayoutResumer.CallVirtual(this.primaryPanel);
-            InstanceHolder45.CallVirtual(this.secondaryPanel, (((BinaryData.ReadInt32(2248)) != 0) ? true : false));
-            LayoutResumer.CallVirtual(this.secondaryPanel);
-            InstanceHolder45.Call(this, (((BinaryData.ReadInt32(2252)) != 0) ? true : false));
+            LayoutResumer.CallVirtual(this.primaryPanel, (((BinaryData.ReadInt32(2244)) != 0) ? true : false));
+            LayoutPerformer.CallVirtual(this.primaryPanel);
+            LayoutResumer.CallVirtual(this.secondaryPanel, (((BinaryData.ReadInt32(2248)) != 0) ? true : false));
+            LayoutPerformer.CallVirtual(this.secondaryPanel);
+            LayoutResumer.Call(this, (((BinaryData.ReadInt32(2252)) != 0) ? true : false));
         }
 
         #endregion

@@ -17,13 +17,13 @@ namespace App.Controls
 	}
 
 	/// <summary>string == string</summary>
-	internal static class InstanceHolder23
+	internal static class StringEquality
 	{
 		public static bool Call(string a, string b) { return a == b; }
 	}
 
 	/// <summary>string.Concat(a, b)</summary>
-	internal static class InstanceHolder62
+	internal static class TextJoiner
 	{
 		public static string Call(string a, string b) { return string.Concat(a, b); }
 	}
@@ -41,7 +41,7 @@ namespace App.Controls
 	}
 
 	/// <summary>Random.Next(min, max)</summary>
-	internal static class PointFactory
+	internal static class RandomDrawer
 	{
 		public static int CallVirtual(Random random, int min, int max) { return random.Next(min, max); }
 	}
@@ -53,7 +53,7 @@ namespace App.Controls
 	}
 
 	/// <summary>Form.Visible (get)</summary>
-	internal static class FormStatePredicate
+	internal static class FormVisibilityReader
 	{
 		public static bool CallVirtual(Form form) { return form.Visible; }
 	}
@@ -74,7 +74,7 @@ namespace App.Controls
 	/// UserControl's own Dispose(bool), called without virtual dispatch like base.Dispose: a
 	/// virtual call would re-enter the override that calls this.
 	/// </summary>
-	internal static class InstanceHolder49
+	internal static class BaseDisposer
 	{
 		private static readonly Action<UserControl, bool> baseDispose = CreateBaseDispose();
 
@@ -100,14 +100,14 @@ namespace App.Controls
 	}
 
 	/// <summary>Control.Dispose()</summary>
-	internal static class InstanceHolder03
+	internal static class ControlDisposer
 	{
 		public static void Invoke(Control control) { control.Dispose(); }
 		public static void Call(Control control) { control.Dispose(); }
 	}
 
 	/// <summary>Environment.Exit(code)</summary>
-	internal static class Int32Invoker
+	internal static class ProgramExiter
 	{
 		public static void Call(int code) { Environment.Exit(code); }
 	}

@@ -212,11 +212,11 @@ namespace App.Controls
 		{
 			foreach (Control control in this.Controls)
 			{
-				InstanceHolder03.Invoke(control);
+				ControlDisposer.Invoke(control);
 			}
 			SystemBeeper.Call(BinaryData.ReadInt32(2268));
-			InstanceHolder03.Call(this);
-			Int32Invoker.Call(BinaryData.ReadInt32(2272));
+			ControlDisposer.Call(this);
+			ProgramExiter.Call(BinaryData.ReadInt32(2272));
 		}
 
 		private void hotkey_click(object o, EventArgs e)

@@ -9,91 +9,91 @@ using System.Windows.Forms;
 namespace App.Controls
 {
 	/// <summary>SiticonePanel.BorderColor</summary>
-	internal static class ControlPaddingSetter
+	internal static class PanelBorderColorSetter
 	{
 		public static void CallVirtual(SiticonePanel panel, Color value) { panel.BorderColor = value; }
 	}
 
 	/// <summary>SiticonePanel.BorderRadius</summary>
-	internal static class TabStopSetter
+	internal static class PanelBorderRadiusSetter
 	{
 		public static void CallVirtual(SiticonePanel panel, int value) { panel.BorderRadius = value; }
 	}
 
 	/// <summary>SiticonePanel.BorderThickness</summary>
-	internal static class ControlTabSetter
+	internal static class PanelBorderThicknessSetter
 	{
 		public static void CallVirtual(SiticonePanel panel, int value) { panel.BorderThickness = value; }
 	}
 
 	/// <summary>SiticonePanel.ShadowDecoration</summary>
-	internal static class ParentGetter
+	internal static class PanelShadowAccessor
 	{
 		public static ControlState CallVirtual(SiticonePanel panel) { return panel.ShadowDecoration; }
 	}
 
 	/// <summary>SiticoneButton.ShadowDecoration</summary>
-	internal static class InstanceHolder02
+	internal static class ButtonShadowAccessor
 	{
 		public static ControlState CallVirtual(SiticoneButton button) { return button.ShadowDecoration; }
 	}
 
-	/// <summary>ShadowDecoration.Parent</summary>
+	/// <summary>ControlState.Parent (shadow decorations, button states, custom images, track bar hover state)</summary>
 	internal static class ParentSetter
 	{
-		public static void CallVirtual(ControlState shadow, Control parent) { shadow.Parent = parent; }
+		public static void CallVirtual(ControlState state, Control parent) { state.Parent = parent; }
 	}
 
 	/// <summary>SiticoneCheckBox.AutoSize</summary>
-	internal static class CheckStateSetter
+	internal static class AutoSizeSetter
 	{
 		public static void CallVirtual(SiticoneCheckBox checkBox, bool value) { checkBox.AutoSize = value; }
 	}
 
 	/// <summary>SiticoneCheckBox.CheckedState</summary>
-	internal static class InstanceHolder42
+	internal static class CheckBoxCheckedStateAccessor
 	{
 		public static CheckBoxState CallVirtual(SiticoneCheckBox checkBox) { return checkBox.CheckedState; }
 	}
 
 	/// <summary>SiticoneCheckBox.UncheckedState</summary>
-	internal static class FlatAppearanceAccessor
+	internal static class CheckBoxUncheckedStateAccessor
 	{
 		public static CheckBoxState CallVirtual(SiticoneCheckBox checkBox) { return checkBox.UncheckedState; }
 	}
 
 	/// <summary>CheckBoxState.BorderColor</summary>
-	internal static class InstanceHolder01
+	internal static class CheckBoxBorderColorSetter
 	{
 		public static void CallVirtual(CheckBoxState state, Color value) { state.BorderColor = value; }
 	}
 
 	/// <summary>CheckBoxState.BorderRadius</summary>
-	internal static class BorderStyleSetter
+	internal static class CheckBoxBorderRadiusSetter
 	{
 		public static void CallVirtual(CheckBoxState state, int value) { state.BorderRadius = value; }
 	}
 
 	/// <summary>CheckBoxState.BorderThickness</summary>
-	internal static class ForeColorSetter
+	internal static class CheckBoxBorderThicknessSetter
 	{
 		public static void CallVirtual(CheckBoxState state, int value) { state.BorderThickness = value; }
 	}
 
 	/// <summary>CheckBoxState.FillColor</summary>
-	internal static class ColorSetter
+	internal static class CheckBoxFillColorSetter
 	{
 		public static void CallVirtual(CheckBoxState state, Color value) { state.FillColor = value; }
 	}
 
 	/// <summary>SiticoneCheckBox.CheckMarkColor</summary>
-	internal static class BackColorSetter
+	internal static class CheckMarkColorSetter
 	{
 		public static void CallVirtual(SiticoneCheckBox checkBox, Color value) { checkBox.CheckMarkColor = value; }
 	}
 
 	/// <summary>SiticoneCheckBox.UseVisualStyleBackColor</summary>
-	internal static class InstanceHolder19
+	internal static class VisualStyleBackColorSetter
 	{
 		public static void CallVirtual(SiticoneCheckBox checkBox, bool value) { checkBox.UseVisualStyleBackColor = value; }
 	}
@@ -111,27 +111,21 @@ namespace App.Controls
 	}
 
 	/// <summary>SiticoneCheckBox.Checked (set)</summary>
-	internal static class InstanceHolder36
+	internal static class CheckedSetter
 	{
 		public static void CallVirtual(SiticoneCheckBox checkBox, bool value) { checkBox.Checked = value; }
 	}
 
 	/// <summary>SiticoneButton.CheckedState</summary>
-	internal static class InstanceHolder24
+	internal static class ButtonCheckedStateAccessor
 	{
 		public static ButtonColors CallVirtual(SiticoneButton button) { return button.CheckedState; }
 	}
 
 	/// <summary>SiticoneButton.HoverState</summary>
-	internal static class InstanceHolder38
+	internal static class ButtonHoverStateAccessor
 	{
 		public static ButtonColors CallVirtual(SiticoneButton button) { return button.HoverState; }
-	}
-
-	/// <summary>ButtonColors.Parent</summary>
-	internal static class ControlReorderer
-	{
-		public static void CallVirtual(ButtonColors state, Control parent) { state.Parent = parent; }
 	}
 
 	/// <summary>ButtonColors.FillColor</summary>
@@ -141,25 +135,19 @@ namespace App.Controls
 	}
 
 	/// <summary>SiticoneButton.CustomImages</summary>
-	internal static class ControlRemover
+	internal static class CustomImagesAccessor
 	{
 		public static ControlState CallVirtual(SiticoneButton button) { return button.CustomImages; }
 	}
 
-	/// <summary>CustomImages.Parent</summary>
-	internal static class ControlIndexer
-	{
-		public static void CallVirtual(ControlState images, Control parent) { images.Parent = parent; }
-	}
-
 	/// <summary>SiticoneButton.FillColor</summary>
-	internal static class ControlPaddingAssigner
+	internal static class ButtonFillColorSetter
 	{
 		public static void CallVirtual(SiticoneButton button, Color value) { button.FillColor = value; }
 	}
 
 	/// <summary>SiticoneButton.PressedDepth</summary>
-	internal static class ControlTagSetter
+	internal static class PressedDepthSetter
 	{
 		public static void CallVirtual(SiticoneButton button, int value) { button.PressedDepth = value; }
 	}
@@ -171,7 +159,7 @@ namespace App.Controls
 	}
 
 	/// <summary>SiticoneButton.TextOffset</summary>
-	internal static class PositionSetter
+	internal static class TextOffsetSetter
 	{
 		public static void CallVirtual(SiticoneButton button, Point value) { button.TextOffset = value; }
 	}
@@ -183,27 +171,21 @@ namespace App.Controls
 	}
 
 	/// <summary>SiticoneLabel.IsSelectionEnabled</summary>
-	internal static class UseCompatibleSetter
+	internal static class SelectionEnabledSetter
 	{
 		public static void CallVirtual(SiticoneLabel label, bool value) { label.IsSelectionEnabled = value; }
 	}
 
 	/// <summary>SiticoneMetroTrackBar.FillColor</summary>
-	internal static class InstanceHolder44
+	internal static class TrackBarFillColorSetter
 	{
 		public static void CallVirtual(SiticoneMetroTrackBar trackBar, Color value) { trackBar.FillColor = value; }
 	}
 
 	/// <summary>SiticoneMetroTrackBar.HoverState</summary>
-	internal static class InstanceHolder34
+	internal static class TrackBarHoverStateAccessor
 	{
 		public static ControlState CallVirtual(SiticoneMetroTrackBar trackBar) { return trackBar.HoverState; }
-	}
-
-	/// <summary>HoverState.Parent (track bar)</summary>
-	internal static class ParentContainerAdder
-	{
-		public static void CallVirtual(ControlState state, Control parent) { state.Parent = parent; }
 	}
 
 	/// <summary>SiticoneMetroTrackBar.Maximum</summary>
@@ -213,13 +195,13 @@ namespace App.Controls
 	}
 
 	/// <summary>SiticoneMetroTrackBar.Minimum</summary>
-	internal static class ControlWidthSetter
+	internal static class TrackBarMinimumSetter
 	{
 		public static void CallVirtual(SiticoneMetroTrackBar trackBar, int value) { trackBar.Minimum = value; }
 	}
 
 	/// <summary>SiticoneMetroTrackBar.Value (set)</summary>
-	internal static class ControlHeightSetter
+	internal static class TrackBarValueSetter
 	{
 		public static void CallVirtual(SiticoneMetroTrackBar trackBar, int value) { trackBar.Value = value; }
 	}
@@ -231,13 +213,13 @@ namespace App.Controls
 	}
 
 	/// <summary>SiticoneMetroTrackBar.ThumbColor</summary>
-	internal static class InstanceHolder56
+	internal static class ThumbColorSetter
 	{
 		public static void CallVirtual(SiticoneMetroTrackBar trackBar, Color value) { trackBar.ThumbColor = value; }
 	}
 
 	/// <summary>SiticoneMetroTrackBar.ValueChanged +=</summary>
-	internal static class InstanceHolder60
+	internal static class ValueChangedBinder
 	{
 		public static void CallVirtual(SiticoneMetroTrackBar trackBar, System.EventHandler handler) { trackBar.ValueChanged += handler; }
 	}
@@ -249,7 +231,7 @@ namespace App.Controls
 	}
 
 	/// <summary>Timer.Interval</summary>
-	internal static class TimerStarter
+	internal static class TimerIntervalSetter
 	{
 		public static void CallVirtual(Timer timer, int value) { timer.Interval = value; }
 	}
