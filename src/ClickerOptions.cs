@@ -9,27 +9,28 @@ namespace App.Controls
 		public static readonly ClickerOptions Current = new ClickerOptions();
 
 		/// <summary>Key codes of the primary channel's, the secondary channel's and the window's hotkeys.</summary>
-		public int Threshold;
-		public int Repeat;
-		public int WindowOpacity;
+		public int PrimaryHotkey;
+		public int SecondaryHotkey;
+		public int HideHotkey;
 
 		/// <summary>Primary and secondary clicks per second; the click timers divide by them.</summary>
-		public int Interval = (int)BinaryData.ReadSingle(2256);
-		public int Timeout = (int)BinaryData.ReadSingle(2260);
+		public int PrimaryRate = (int)BinaryData.ReadSingle(2256);
+		public int SecondaryRate = (int)BinaryData.ReadSingle(2260);
 
 		/// <summary>The window's opacity.</summary>
-		public float ClickRate = BinaryData.ReadInt32(2696) / BinaryData.ReadSingle(2264);
+		public float Opacity = BinaryData.ReadInt32(2696) / BinaryData.ReadSingle(2264);
 
-		public bool StartHotkeyEnabled;
-		public bool SecondaryHotkeyEnabled;
-		public bool StopHotkeyEnabled;
-		public bool ClickPrimaryEnabled;
-		public bool ToggleHotkeyEnabled;
-		public bool AutoRestartEnabled;
-		public bool SecondaryClickEnabled;
-		public bool ExitHotkeyEnabled;
-		public bool SoundEnabled;
-		public bool MinimizeOnStart = BinaryData.ReadInt32(2536) != 0;
+		public bool PrimaryEnabled;
+		public bool SecondaryEnabled;
+		/// <summary>The primary channel pauses while the mouse cursor shows.</summary>
+		public bool PrimaryCursorPause;
+		public bool PrimaryHoldToClick;
+		public bool PrimaryRightButtonPause;
+		public bool PrimaryWideRange;
+		public bool SecondaryHoldToClick;
+		public bool SecondaryLeftButtonPause;
+		public bool SecondaryWideRange;
+		public bool ShowInTaskbar = BinaryData.ReadInt32(2536) != 0;
 		public bool AlwaysOnTop;
 	}
 }

@@ -23,7 +23,7 @@ namespace App.Controls
 			/// <summary>
 			/// Whether the mouse cursor is showing.
 			/// </summary>
-			public static bool IsCursorActive()
+			public static bool IsCursorShowing()
 			{
 				CURSORINFO info = new CURSORINFO();
 				info.cbSize = Marshal.SizeOf(typeof(CURSORINFO));

@@ -9,15 +9,15 @@ namespace App.Controls
 	{
 		/// <summary>
 		/// The primary channel: a left click, only while the channel is on, while the left button
-		/// is held when "hold to click" is set, and not while the right button is held when Toggle
-		/// is set.
+		/// is held when "hold to click" is set, and not while the right button is held when
+		/// PrimaryRightButtonPause is set.
 		/// </summary>
-		public static void ProcessHotkeys()
+		public static void ClickPrimary()
 		{
 			ClickerOptions options = ClickerOptions.Current;
-			if (!options.StartHotkeyEnabled
-				|| (options.ClickPrimaryEnabled && Win32Api.GetAsyncKeyState(BinaryData.ReadInt32(568)) == 0)
-				|| (options.ToggleHotkeyEnabled && Win32Api.GetAsyncKeyState(BinaryData.ReadInt32(572)) != 0))
+			if (!options.PrimaryEnabled
+				|| (options.PrimaryHoldToClick && Win32Api.GetAsyncKeyState(BinaryData.ReadInt32(568)) == 0)
+				|| (options.PrimaryRightButtonPause && Win32Api.GetAsyncKeyState(BinaryData.ReadInt32(572)) != 0))
 			{
 				return;
 			}
@@ -25,14 +25,14 @@ namespace App.Controls
 		}
 
 		/// <summary>
-		/// The secondary channel: the mirror of ProcessHotkeys with the right button.
+		/// The secondary channel: the mirror of ClickPrimary with the right button.
 		/// </summary>
-		public static void ProcessSecondaryHotkeys()
+		public static void ClickSecondary()
 		{
 			ClickerOptions options = ClickerOptions.Current;
-			if (!options.SecondaryHotkeyEnabled
-				|| (options.SecondaryClickEnabled && Win32Api.GetAsyncKeyState(BinaryData.ReadInt32(572)) == 0)
-				|| (options.ExitHotkeyEnabled && Win32Api.GetAsyncKeyState(BinaryData.ReadInt32(568)) != 0))
+			if (!options.SecondaryEnabled
+				|| (options.SecondaryHoldToClick && Win32Api.GetAsyncKeyState(BinaryData.ReadInt32(572)) == 0)
+				|| (options.SecondaryLeftButtonPause && Win32Api.GetAsyncKeyState(BinaryData.ReadInt32(568)) != 0))
 			{
 				return;
 			}

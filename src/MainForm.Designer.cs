@@ -19,18 +19,18 @@ namespace App.Controls {
         }
 
         private void tmrClick_Tick(object sender, System.EventArgs e) {
-            this.tmrClick.Interval = BinaryData.ReadInt32(28) / ClickerOptions.Current.Interval;
+            this.tmrClick.Interval = BinaryData.ReadInt32(28) / ClickerOptions.Current.PrimaryRate;
             WindowHandles.FindTargetWindow();
 
-            if((ClickerOptions.Current.StopHotkeyEnabled && !CursorState.NativeMethods.IsCursorActive()) || !ClickerOptions.Current.StopHotkeyEnabled) {
-                HotKeyHandler.ProcessHotkeys();
+            if((ClickerOptions.Current.PrimaryCursorPause && !CursorState.NativeMethods.IsCursorShowing()) || !ClickerOptions.Current.PrimaryCursorPause) {
+                HotKeyHandler.ClickPrimary();
             }
         }
 
-        private void tmrHoldClick_Tick(object sender, System.EventArgs e) {
-            this.tmrHoldClick.Interval = BinaryData.ReadInt32(32) / ClickerOptions.Current.Timeout;
+        private void tmrSecondaryClick_Tick(object sender, System.EventArgs e) {
+            this.tmrSecondaryClick.Interval = BinaryData.ReadInt32(32) / ClickerOptions.Current.SecondaryRate;
             WindowHandles.FindTargetWindow();
-            HotKeyHandler.ProcessSecondaryHotkeys();
+            HotKeyHandler.ClickSecondary();
         }
 
         private void MainForm_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e) {
@@ -70,7 +70,7 @@ namespace App.Controls {
 
         private void InitializeComponent() {
 			this.components = new System.ComponentModel.Container();
-			this.pnlMain = new Siticone.UI.WinForms.SiticonePanel();
+			this.pnlTitleBar = new Siticone.UI.WinForms.SiticonePanel();
 			this.lblTitle = new Siticone.UI.WinForms.SiticoneLabel();
 			this.btnMinimize = new Siticone.UI.WinForms.SiticoneControlBox();
 			this.btnClose = new Siticone.UI.WinForms.SiticoneControlBox();
@@ -79,26 +79,26 @@ namespace App.Controls {
 			this.dragControl = new Siticone.UI.WinForms.SiticoneDragControl(this.components);
 			this.btnClicker = new Siticone.UI.WinForms.SiticoneButton();
 			this.btnSettings = new Siticone.UI.WinForms.SiticoneButton();
-			this.tmrHoldClick = new System.Windows.Forms.Timer(this.components);
+			this.tmrSecondaryClick = new System.Windows.Forms.Timer(this.components);
 			this.settingsPanel = new SettingsForm();
 			this.fadingPanel = new FadingPanel();
-			this.pnlMain.SuspendLayout();
+			this.pnlTitleBar.SuspendLayout();
 			this.pnlMenu.SuspendLayout();
 			this.SuspendLayout();
 			// 
-			// pnlMain
+			// pnlTitleBar
 			// 
-			this.pnlMain.Controls.Add(this.lblTitle);
-			this.pnlMain.Controls.Add(this.btnMinimize);
-			this.pnlMain.Controls.Add(this.btnClose);
-			this.pnlMain.CustomBorderColor = System.Drawing.Color.FromArgb(BinaryData.ReadInt32(48), BinaryData.ReadInt32(52), BinaryData.ReadInt32(56));
-			this.pnlMain.CustomBorderThickness = new System.Windows.Forms.Padding(BinaryData.ReadInt32(60), BinaryData.ReadInt32(64), BinaryData.ReadInt32(68), BinaryData.ReadInt32(72));
-			this.pnlMain.Dock = (System.Windows.Forms.DockStyle)BinaryData.ReadInt32(76);
-			this.pnlMain.Location = new System.Drawing.Point(BinaryData.ReadInt32(80), BinaryData.ReadInt32(84));
-			this.pnlMain.Name = StringData.ReadString(1);
-			this.pnlMain.ShadowDecoration.Parent = this.pnlMain;
-			this.pnlMain.Size = new System.Drawing.Size(BinaryData.ReadInt32(88), BinaryData.ReadInt32(92));
-			this.pnlMain.TabIndex = BinaryData.ReadInt32(96);
+			this.pnlTitleBar.Controls.Add(this.lblTitle);
+			this.pnlTitleBar.Controls.Add(this.btnMinimize);
+			this.pnlTitleBar.Controls.Add(this.btnClose);
+			this.pnlTitleBar.CustomBorderColor = System.Drawing.Color.FromArgb(BinaryData.ReadInt32(48), BinaryData.ReadInt32(52), BinaryData.ReadInt32(56));
+			this.pnlTitleBar.CustomBorderThickness = new System.Windows.Forms.Padding(BinaryData.ReadInt32(60), BinaryData.ReadInt32(64), BinaryData.ReadInt32(68), BinaryData.ReadInt32(72));
+			this.pnlTitleBar.Dock = (System.Windows.Forms.DockStyle)BinaryData.ReadInt32(76);
+			this.pnlTitleBar.Location = new System.Drawing.Point(BinaryData.ReadInt32(80), BinaryData.ReadInt32(84));
+			this.pnlTitleBar.Name = StringData.ReadString(1);
+			this.pnlTitleBar.ShadowDecoration.Parent = this.pnlTitleBar;
+			this.pnlTitleBar.Size = new System.Drawing.Size(BinaryData.ReadInt32(88), BinaryData.ReadInt32(92));
+			this.pnlTitleBar.TabIndex = BinaryData.ReadInt32(96);
 			// 
 			// lblTitle
 			// 
@@ -163,7 +163,7 @@ namespace App.Controls {
 			// 
 			// dragControl
 			// 
-			this.dragControl.TargetControl = this.pnlMain;
+			this.dragControl.TargetControl = this.pnlTitleBar;
 			// 
 			// btnClicker
 			// 
@@ -210,10 +210,10 @@ namespace App.Controls {
 			this.btnSettings.Text = StringData.ReadString(244);
 			this.btnSettings.Click += new System.EventHandler(this.btnSettings_Click);
 			// 
-			// tmrHoldClick
+			// tmrSecondaryClick
 			// 
-			this.tmrHoldClick.Enabled = BinaryData.ReadInt32(420) != 0;
-			this.tmrHoldClick.Tick += new System.EventHandler(this.tmrHoldClick_Tick);
+			this.tmrSecondaryClick.Enabled = BinaryData.ReadInt32(420) != 0;
+			this.tmrSecondaryClick.Tick += new System.EventHandler(this.tmrSecondaryClick_Tick);
 			// 
 			// settingsPanel
 			// 
@@ -240,7 +240,7 @@ namespace App.Controls {
 			this.Controls.Add(this.settingsPanel);
 			this.Controls.Add(this.pnlMenu);
 			this.Controls.Add(this.fadingPanel);
-			this.Controls.Add(this.pnlMain);
+			this.Controls.Add(this.pnlTitleBar);
 			this.FormBorderStyle = (System.Windows.Forms.FormBorderStyle)BinaryData.ReadInt32(520);
 			this.Name = StringData.ReadString(291);
 			this.ShowIcon = BinaryData.ReadInt32(524) != 0;
@@ -250,8 +250,8 @@ namespace App.Controls {
 			this.Deactivate += new System.EventHandler(this.MainForm_Deactivate);
 			this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MainForm_FormClosing);
 			this.Load += new System.EventHandler(this.MainForm_Load);
-			this.pnlMain.ResumeLayout(BinaryData.ReadInt32(532) != 0);
-			this.pnlMain.PerformLayout();
+			this.pnlTitleBar.ResumeLayout(BinaryData.ReadInt32(532) != 0);
+			this.pnlTitleBar.PerformLayout();
 			this.pnlMenu.ResumeLayout(BinaryData.ReadInt32(536) != 0);
 			this.ResumeLayout(BinaryData.ReadInt32(540) != 0);
 
@@ -260,7 +260,7 @@ namespace App.Controls {
 		#endregion
 
 		private System.ComponentModel.IContainer components;
-		private Siticone.UI.WinForms.SiticonePanel pnlMain;
+		private Siticone.UI.WinForms.SiticonePanel pnlTitleBar;
 		private Siticone.UI.WinForms.SiticoneControlBox btnClose;
 		private Siticone.UI.WinForms.SiticoneControlBox btnMinimize;
 		private Siticone.UI.WinForms.SiticoneLabel lblTitle;
@@ -270,7 +270,7 @@ namespace App.Controls {
 		private Siticone.UI.WinForms.SiticoneDragControl dragControl;
 		private Siticone.UI.WinForms.SiticoneButton btnClicker;
 		private Siticone.UI.WinForms.SiticoneButton btnSettings;
-		private System.Windows.Forms.Timer tmrHoldClick;
+		private System.Windows.Forms.Timer tmrSecondaryClick;
 		private SettingsForm settingsPanel;
 	}
 }

@@ -19,10 +19,10 @@ namespace App.Controls
 		private SiticonePanel panel1;
 		private SiticoneMetroTrackBar opacity_change_track_bar;
 		private SiticoneLabel interface_opacity_change_label;
-		private SiticoneLabel indicator_label2;
-		private SiticoneCheckBox minimize_on_start_checkbox;
+		private SiticoneLabel title_label;
+		private SiticoneCheckBox show_in_taskbar_checkbox;
 		private SiticoneCheckBox always_on_top_checkbox;
-		private SiticoneButton action_button;
+		private SiticoneButton destruct_button;
 		private SiticoneButton hotkey_button;
 
 		/// <summary>
@@ -32,12 +32,12 @@ namespace App.Controls
 		private void InitializeComponent()
 		{
 			this.panel1 = new SiticonePanel();
-			this.action_button = new SiticoneButton();
+			this.destruct_button = new SiticoneButton();
 			this.always_on_top_checkbox = new SiticoneCheckBox();
-			this.minimize_on_start_checkbox = new SiticoneCheckBox();
+			this.show_in_taskbar_checkbox = new SiticoneCheckBox();
 			this.opacity_change_track_bar = new SiticoneMetroTrackBar();
 			this.interface_opacity_change_label = new SiticoneLabel();
-			this.indicator_label2 = new SiticoneLabel();
+			this.title_label = new SiticoneLabel();
 			this.hotkey_button = new SiticoneButton();
 			this.panel1.SuspendLayout();
 			base.SuspendLayout();
@@ -45,38 +45,38 @@ namespace App.Controls
 			this.panel1.BorderRadius = BinaryData.ReadInt32(2296);
 			this.panel1.BorderThickness = BinaryData.ReadInt32(2300);
 			this.panel1.Controls.Add(this.hotkey_button);
-			this.panel1.Controls.Add(this.action_button);
+			this.panel1.Controls.Add(this.destruct_button);
 			this.panel1.Controls.Add(this.always_on_top_checkbox);
-			this.panel1.Controls.Add(this.minimize_on_start_checkbox);
+			this.panel1.Controls.Add(this.show_in_taskbar_checkbox);
 			this.panel1.Controls.Add(this.opacity_change_track_bar);
 			this.panel1.Controls.Add(this.interface_opacity_change_label);
-			this.panel1.Controls.Add(this.indicator_label2);
+			this.panel1.Controls.Add(this.title_label);
 			this.panel1.Location = new Point(BinaryData.ReadInt32(2304), BinaryData.ReadInt32(2308));
 			this.panel1.Name = StringData.ReadString(163);
 			this.panel1.ShadowDecoration.Parent = this.panel1;
 			this.panel1.Size = new Size(BinaryData.ReadInt32(2312), BinaryData.ReadInt32(2316));
 			this.panel1.TabIndex = BinaryData.ReadInt32(2320);
-			this.action_button.BorderColor = Color.FromArgb(BinaryData.ReadInt32(2324), BinaryData.ReadInt32(2328), BinaryData.ReadInt32(2332));
-			this.action_button.BorderRadius = BinaryData.ReadInt32(2336);
-			this.action_button.BorderThickness = BinaryData.ReadInt32(2340);
-			this.action_button.Checked = BinaryData.ReadInt32(2344) != 0;
-			this.action_button.CheckedState.Parent = this.action_button;
-			this.action_button.CustomImages.Parent = this.action_button;
-			this.action_button.FillColor = Color.FromArgb(BinaryData.ReadInt32(2348), BinaryData.ReadInt32(2352), BinaryData.ReadInt32(2356));
-			this.action_button.Font = new Font(StringData.ReadString(192), BinaryData.ReadSingle(2360));
-			this.action_button.ForeColor = Color.FromArgb(BinaryData.ReadInt32(2364), BinaryData.ReadInt32(2368), BinaryData.ReadInt32(2372));
-			this.action_button.HoverState.BorderColor = Color.FromArgb(BinaryData.ReadInt32(2376), BinaryData.ReadInt32(2380), BinaryData.ReadInt32(2384));
-			this.action_button.HoverState.FillColor = Color.FromArgb(BinaryData.ReadInt32(2388), BinaryData.ReadInt32(2392), BinaryData.ReadInt32(2396));
-			this.action_button.HoverState.ForeColor = Color.White;
-			this.action_button.HoverState.Parent = this.action_button;
-			this.action_button.Location = new Point(BinaryData.ReadInt32(2400), BinaryData.ReadInt32(2404));
-			this.action_button.Name = StringData.ReadString(1057);
-			this.action_button.PressedDepth = BinaryData.ReadInt32(2408);
-			this.action_button.ShadowDecoration.Parent = this.action_button;
-			this.action_button.Size = new Size(BinaryData.ReadInt32(2412), BinaryData.ReadInt32(2416));
-			this.action_button.TabIndex = BinaryData.ReadInt32(2420);
-			this.action_button.Text = StringData.ReadString(1078);
-			this.action_button.Click += this.action_click;
+			this.destruct_button.BorderColor = Color.FromArgb(BinaryData.ReadInt32(2324), BinaryData.ReadInt32(2328), BinaryData.ReadInt32(2332));
+			this.destruct_button.BorderRadius = BinaryData.ReadInt32(2336);
+			this.destruct_button.BorderThickness = BinaryData.ReadInt32(2340);
+			this.destruct_button.Checked = BinaryData.ReadInt32(2344) != 0;
+			this.destruct_button.CheckedState.Parent = this.destruct_button;
+			this.destruct_button.CustomImages.Parent = this.destruct_button;
+			this.destruct_button.FillColor = Color.FromArgb(BinaryData.ReadInt32(2348), BinaryData.ReadInt32(2352), BinaryData.ReadInt32(2356));
+			this.destruct_button.Font = new Font(StringData.ReadString(192), BinaryData.ReadSingle(2360));
+			this.destruct_button.ForeColor = Color.FromArgb(BinaryData.ReadInt32(2364), BinaryData.ReadInt32(2368), BinaryData.ReadInt32(2372));
+			this.destruct_button.HoverState.BorderColor = Color.FromArgb(BinaryData.ReadInt32(2376), BinaryData.ReadInt32(2380), BinaryData.ReadInt32(2384));
+			this.destruct_button.HoverState.FillColor = Color.FromArgb(BinaryData.ReadInt32(2388), BinaryData.ReadInt32(2392), BinaryData.ReadInt32(2396));
+			this.destruct_button.HoverState.ForeColor = Color.White;
+			this.destruct_button.HoverState.Parent = this.destruct_button;
+			this.destruct_button.Location = new Point(BinaryData.ReadInt32(2400), BinaryData.ReadInt32(2404));
+			this.destruct_button.Name = StringData.ReadString(1057);
+			this.destruct_button.PressedDepth = BinaryData.ReadInt32(2408);
+			this.destruct_button.ShadowDecoration.Parent = this.destruct_button;
+			this.destruct_button.Size = new Size(BinaryData.ReadInt32(2412), BinaryData.ReadInt32(2416));
+			this.destruct_button.TabIndex = BinaryData.ReadInt32(2420);
+			this.destruct_button.Text = StringData.ReadString(1078);
+			this.destruct_button.Click += this.destruct_click;
 			this.always_on_top_checkbox.AutoSize = BinaryData.ReadInt32(2424) != 0;
 			this.always_on_top_checkbox.CheckedState.BorderColor = Color.FromArgb(BinaryData.ReadInt32(2428), BinaryData.ReadInt32(2432), BinaryData.ReadInt32(2436));
 			this.always_on_top_checkbox.CheckedState.BorderRadius = BinaryData.ReadInt32(2440);
@@ -96,27 +96,27 @@ namespace App.Controls
 			this.always_on_top_checkbox.UncheckedState.FillColor = Color.FromArgb(BinaryData.ReadInt32(2516), BinaryData.ReadInt32(2520), BinaryData.ReadInt32(2524));
 			this.always_on_top_checkbox.UseVisualStyleBackColor = BinaryData.ReadInt32(2528) != 0;
 			this.always_on_top_checkbox.CheckedChanged += this.always_on_top_changed;
-			this.minimize_on_start_checkbox.AutoSize = BinaryData.ReadInt32(2532) != 0;
-			this.minimize_on_start_checkbox.Checked = BinaryData.ReadInt32(2536) != 0;
-			this.minimize_on_start_checkbox.CheckedState.BorderColor = Color.FromArgb(BinaryData.ReadInt32(2540), BinaryData.ReadInt32(2544), BinaryData.ReadInt32(2548));
-			this.minimize_on_start_checkbox.CheckedState.BorderRadius = BinaryData.ReadInt32(2552);
-			this.minimize_on_start_checkbox.CheckedState.BorderThickness = BinaryData.ReadInt32(2556);
-			this.minimize_on_start_checkbox.CheckedState.FillColor = Color.FromArgb(BinaryData.ReadInt32(2560), BinaryData.ReadInt32(2564), BinaryData.ReadInt32(2568));
-			this.minimize_on_start_checkbox.CheckMarkColor = Color.FromArgb(BinaryData.ReadInt32(2572), BinaryData.ReadInt32(2576), BinaryData.ReadInt32(2580));
-			this.minimize_on_start_checkbox.CheckState = (CheckState)BinaryData.ReadInt32(2584);
-			this.minimize_on_start_checkbox.Font = new Font(StringData.ReadString(192), BinaryData.ReadSingle(2588));
-			this.minimize_on_start_checkbox.ForeColor = Color.White;
-			this.minimize_on_start_checkbox.Location = new Point(BinaryData.ReadInt32(2592), BinaryData.ReadInt32(2596));
-			this.minimize_on_start_checkbox.Name = StringData.ReadString(1145);
-			this.minimize_on_start_checkbox.Size = new Size(BinaryData.ReadInt32(2600), BinaryData.ReadInt32(2604));
-			this.minimize_on_start_checkbox.TabIndex = BinaryData.ReadInt32(2608);
-			this.minimize_on_start_checkbox.Text = StringData.ReadString(1162);
-			this.minimize_on_start_checkbox.UncheckedState.BorderColor = Color.FromArgb(BinaryData.ReadInt32(2612), BinaryData.ReadInt32(2616), BinaryData.ReadInt32(2620));
-			this.minimize_on_start_checkbox.UncheckedState.BorderRadius = BinaryData.ReadInt32(2624);
-			this.minimize_on_start_checkbox.UncheckedState.BorderThickness = BinaryData.ReadInt32(2628);
-			this.minimize_on_start_checkbox.UncheckedState.FillColor = Color.FromArgb(BinaryData.ReadInt32(2632), BinaryData.ReadInt32(2636), BinaryData.ReadInt32(2640));
-			this.minimize_on_start_checkbox.UseVisualStyleBackColor = BinaryData.ReadInt32(2644) != 0;
-			this.minimize_on_start_checkbox.CheckedChanged += this.minimize_on_start_changed;
+			this.show_in_taskbar_checkbox.AutoSize = BinaryData.ReadInt32(2532) != 0;
+			this.show_in_taskbar_checkbox.Checked = BinaryData.ReadInt32(2536) != 0;
+			this.show_in_taskbar_checkbox.CheckedState.BorderColor = Color.FromArgb(BinaryData.ReadInt32(2540), BinaryData.ReadInt32(2544), BinaryData.ReadInt32(2548));
+			this.show_in_taskbar_checkbox.CheckedState.BorderRadius = BinaryData.ReadInt32(2552);
+			this.show_in_taskbar_checkbox.CheckedState.BorderThickness = BinaryData.ReadInt32(2556);
+			this.show_in_taskbar_checkbox.CheckedState.FillColor = Color.FromArgb(BinaryData.ReadInt32(2560), BinaryData.ReadInt32(2564), BinaryData.ReadInt32(2568));
+			this.show_in_taskbar_checkbox.CheckMarkColor = Color.FromArgb(BinaryData.ReadInt32(2572), BinaryData.ReadInt32(2576), BinaryData.ReadInt32(2580));
+			this.show_in_taskbar_checkbox.CheckState = (CheckState)BinaryData.ReadInt32(2584);
+			this.show_in_taskbar_checkbox.Font = new Font(StringData.ReadString(192), BinaryData.ReadSingle(2588));
+			this.show_in_taskbar_checkbox.ForeColor = Color.White;
+			this.show_in_taskbar_checkbox.Location = new Point(BinaryData.ReadInt32(2592), BinaryData.ReadInt32(2596));
+			this.show_in_taskbar_checkbox.Name = StringData.ReadString(1145);
+			this.show_in_taskbar_checkbox.Size = new Size(BinaryData.ReadInt32(2600), BinaryData.ReadInt32(2604));
+			this.show_in_taskbar_checkbox.TabIndex = BinaryData.ReadInt32(2608);
+			this.show_in_taskbar_checkbox.Text = StringData.ReadString(1162);
+			this.show_in_taskbar_checkbox.UncheckedState.BorderColor = Color.FromArgb(BinaryData.ReadInt32(2612), BinaryData.ReadInt32(2616), BinaryData.ReadInt32(2620));
+			this.show_in_taskbar_checkbox.UncheckedState.BorderRadius = BinaryData.ReadInt32(2624);
+			this.show_in_taskbar_checkbox.UncheckedState.BorderThickness = BinaryData.ReadInt32(2628);
+			this.show_in_taskbar_checkbox.UncheckedState.FillColor = Color.FromArgb(BinaryData.ReadInt32(2632), BinaryData.ReadInt32(2636), BinaryData.ReadInt32(2640));
+			this.show_in_taskbar_checkbox.UseVisualStyleBackColor = BinaryData.ReadInt32(2644) != 0;
+			this.show_in_taskbar_checkbox.CheckedChanged += this.show_in_taskbar_changed;
 			this.opacity_change_track_bar.FillColor = Color.FromArgb(BinaryData.ReadInt32(2648), BinaryData.ReadInt32(2652), BinaryData.ReadInt32(2656));
 			this.opacity_change_track_bar.HoverState.Parent = this.opacity_change_track_bar;
 			this.opacity_change_track_bar.Location = new Point(BinaryData.ReadInt32(2660), BinaryData.ReadInt32(2664));
@@ -137,15 +137,15 @@ namespace App.Controls
 			this.interface_opacity_change_label.Size = new Size(BinaryData.ReadInt32(2720), BinaryData.ReadInt32(2724));
 			this.interface_opacity_change_label.TabIndex = BinaryData.ReadInt32(2728);
 			this.interface_opacity_change_label.Text = StringData.ReadString(1239);
-			this.indicator_label2.BackColor = Color.Transparent;
-			this.indicator_label2.Font = new Font(StringData.ReadString(192), BinaryData.ReadSingle(2732));
-			this.indicator_label2.ForeColor = Color.White;
-			this.indicator_label2.IsSelectionEnabled = BinaryData.ReadInt32(2736) != 0;
-			this.indicator_label2.Location = new Point(BinaryData.ReadInt32(2740), BinaryData.ReadInt32(2744));
-			this.indicator_label2.Name = StringData.ReadString(921);
-			this.indicator_label2.Size = new Size(BinaryData.ReadInt32(2748), BinaryData.ReadInt32(2752));
-			this.indicator_label2.TabIndex = BinaryData.ReadInt32(2756);
-			this.indicator_label2.Text = StringData.ReadString(244);
+			this.title_label.BackColor = Color.Transparent;
+			this.title_label.Font = new Font(StringData.ReadString(192), BinaryData.ReadSingle(2732));
+			this.title_label.ForeColor = Color.White;
+			this.title_label.IsSelectionEnabled = BinaryData.ReadInt32(2736) != 0;
+			this.title_label.Location = new Point(BinaryData.ReadInt32(2740), BinaryData.ReadInt32(2744));
+			this.title_label.Name = StringData.ReadString(921);
+			this.title_label.Size = new Size(BinaryData.ReadInt32(2748), BinaryData.ReadInt32(2752));
+			this.title_label.TabIndex = BinaryData.ReadInt32(2756);
+			this.title_label.Text = StringData.ReadString(244);
 			this.hotkey_button.BorderColor = Color.FromArgb(BinaryData.ReadInt32(2760), BinaryData.ReadInt32(2764), BinaryData.ReadInt32(2768));
 			this.hotkey_button.BorderRadius = BinaryData.ReadInt32(2772);
 			this.hotkey_button.BorderThickness = BinaryData.ReadInt32(2776);
@@ -188,17 +188,17 @@ namespace App.Controls
 		{
 			Form form = this.FindForm();
 			// The trackbar value is divided by a stored float, and the same quotient is written to
-			// ClickRate, shown in the label and set as the form's Opacity.
-			ClickerOptions.Current.ClickRate = this.opacity_change_track_bar.Value / BinaryData.ReadSingle(2264);
-			this.interface_opacity_change_label.Text = StringData.ReadString(977) + ClickerOptions.Current.ClickRate.ToString(StringData.ReadString(410));
-			form.Opacity = ClickerOptions.Current.ClickRate;
+			// Opacity, shown in the label and set as the form's Opacity.
+			ClickerOptions.Current.Opacity = this.opacity_change_track_bar.Value / BinaryData.ReadSingle(2264);
+			this.interface_opacity_change_label.Text = StringData.ReadString(977) + ClickerOptions.Current.Opacity.ToString(StringData.ReadString(410));
+			form.Opacity = ClickerOptions.Current.Opacity;
 		}
 
-		private void minimize_on_start_changed(object o, EventArgs e)
+		private void show_in_taskbar_changed(object o, EventArgs e)
 		{
 			Form form = this.FindForm();
-			ClickerOptions.Current.MinimizeOnStart = this.minimize_on_start_checkbox.Checked;
-			FormFlagSetter.Invoke(form, ClickerOptions.Current.MinimizeOnStart);
+			ClickerOptions.Current.ShowInTaskbar = this.show_in_taskbar_checkbox.Checked;
+			FormFlagSetter.Invoke(form, ClickerOptions.Current.ShowInTaskbar);
 		}
 
 		private void always_on_top_changed(object o, EventArgs e)
@@ -208,7 +208,7 @@ namespace App.Controls
 			form.TopMost = ClickerOptions.Current.AlwaysOnTop;
 		}
 
-		private void action_click(object o, EventArgs e)
+		private void destruct_click(object o, EventArgs e)
 		{
 			foreach (Control control in this.Controls)
 			{
@@ -230,15 +230,15 @@ namespace App.Controls
 			// click must come first.
 			if (this.hotkey_button.Text == StringData.ReadString(996))
 			{
-				// One stored key code is not recorded; it resets WindowOpacity to a stored value
+				// One stored key code is not recorded; it resets HideHotkey to a stored value
 				// and restores the button's idle text.
 				if ((int)e.KeyCode == BinaryData.ReadInt32(2276))
 				{
-					ClickerOptions.Current.WindowOpacity = BinaryData.ReadInt32(2280);
+					ClickerOptions.Current.HideHotkey = BinaryData.ReadInt32(2280);
 					this.hotkey_button.Text = StringData.ReadString(1021);
 					return;
 				}
-				ClickerOptions.Current.WindowOpacity = (int)e.KeyCode;
+				ClickerOptions.Current.HideHotkey = (int)e.KeyCode;
 				this.hotkey_button.Text = StringData.ReadString(1042) + e.KeyCode.ToString() + StringData.ReadString(448);
 			}
 		}
