@@ -57,7 +57,7 @@ namespace App.Controls
             if (StringEquality.Call(ControlTextReader.CallVirtual(primaryHotkeyButton), StringData.ReadString(417))) {
                 // One key code is treated as a reset: it stores a fixed code in PrimaryHotkey and
                 // restores the button's starting text instead of naming that key.
-                if (((int)KeyEventReader.CallVirtual(e)) == BinaryData.ReadInt32(744)) {
+                if ((int)KeyEventReader.CallVirtual(e) == BinaryData.ReadInt32(744)) {
                     ClickerOptions.Current.PrimaryHotkey = BinaryData.ReadInt32(748);
                     ControlTextSetter.CallVirtual(primaryHotkeyButton, StringData.ReadString(432));
                 }
@@ -115,7 +115,7 @@ namespace App.Controls
         /// </summary>
         private void OnSecondaryHotkeyKeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e) {
             if (StringEquality.Call(ControlTextReader.CallVirtual(secondaryHotkeyButton), StringData.ReadString(417))) {
-                if (((int)KeyEventReader.CallVirtual(e)) == BinaryData.ReadInt32(764)) {
+                if ((int)KeyEventReader.CallVirtual(e) == BinaryData.ReadInt32(764)) {
                     ClickerOptions.Current.SecondaryHotkey = BinaryData.ReadInt32(768);
                     ControlTextSetter.CallVirtual(secondaryHotkeyButton, StringData.ReadString(432));
                 }
@@ -281,7 +281,7 @@ namespace App.Controls
             // 
             // primaryRightButtonPauseCheckBox
             // 
-            AutoSizeSetter.CallVirtual(this.primaryRightButtonPauseCheckBox, (((BinaryData.ReadInt32(868)) != 0) ? true : false));
+            AutoSizeSetter.CallVirtual(this.primaryRightButtonPauseCheckBox, BinaryData.ReadInt32(868) != 0);
             CheckBoxBorderColorSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.primaryRightButtonPauseCheckBox), ColorFactory.Call(BinaryData.ReadInt32(872), BinaryData.ReadInt32(876), BinaryData.ReadInt32(880)));
             CheckBoxBorderRadiusSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.primaryRightButtonPauseCheckBox), BinaryData.ReadInt32(884));
             CheckBoxBorderThicknessSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.primaryRightButtonPauseCheckBox), BinaryData.ReadInt32(888));
@@ -298,7 +298,7 @@ namespace App.Controls
             CheckBoxBorderRadiusSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.primaryRightButtonPauseCheckBox), BinaryData.ReadInt32(952));
             CheckBoxBorderThicknessSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.primaryRightButtonPauseCheckBox), BinaryData.ReadInt32(956));
             CheckBoxFillColorSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.primaryRightButtonPauseCheckBox), ColorFactory.Call(BinaryData.ReadInt32(960), BinaryData.ReadInt32(964), BinaryData.ReadInt32(968)));
-            VisualStyleBackColorSetter.CallVirtual(this.primaryRightButtonPauseCheckBox, (((BinaryData.ReadInt32(972)) != 0) ? true : false));
+            VisualStyleBackColorSetter.CallVirtual(this.primaryRightButtonPauseCheckBox, BinaryData.ReadInt32(972) != 0);
             ChangeBinder.CallVirtual(this.primaryRightButtonPauseCheckBox, new System.EventHandler(this.OnPrimaryRightButtonPauseChanged));
             // 
             // primaryHotkeyButton
@@ -325,7 +325,7 @@ namespace App.Controls
             // 
             // primaryHoldToClickCheckBox
             // 
-            AutoSizeSetter.CallVirtual(this.primaryHoldToClickCheckBox, (((BinaryData.ReadInt32(1020)) != 0) ? true : false));
+            AutoSizeSetter.CallVirtual(this.primaryHoldToClickCheckBox, BinaryData.ReadInt32(1020) != 0);
             CheckBoxBorderColorSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.primaryHoldToClickCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1024), BinaryData.ReadInt32(1028), BinaryData.ReadInt32(1032)));
             CheckBoxBorderRadiusSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.primaryHoldToClickCheckBox), BinaryData.ReadInt32(1036));
             CheckBoxBorderThicknessSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.primaryHoldToClickCheckBox), BinaryData.ReadInt32(1040));
@@ -342,12 +342,12 @@ namespace App.Controls
             CheckBoxBorderRadiusSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.primaryHoldToClickCheckBox), BinaryData.ReadInt32(1104));
             CheckBoxBorderThicknessSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.primaryHoldToClickCheckBox), BinaryData.ReadInt32(1108));
             CheckBoxFillColorSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.primaryHoldToClickCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1112), BinaryData.ReadInt32(1116), BinaryData.ReadInt32(1120)));
-            VisualStyleBackColorSetter.CallVirtual(this.primaryHoldToClickCheckBox, (((BinaryData.ReadInt32(1124)) != 0) ? true : false));
+            VisualStyleBackColorSetter.CallVirtual(this.primaryHoldToClickCheckBox, BinaryData.ReadInt32(1124) != 0);
             ChangeBinder.CallVirtual(this.primaryHoldToClickCheckBox, new System.EventHandler(this.OnPrimaryHoldToClickChanged));
             // 
             // primaryWideRangeCheckBox
             // 
-            AutoSizeSetter.CallVirtual(this.primaryWideRangeCheckBox, (((BinaryData.ReadInt32(1128)) != 0) ? true : false));
+            AutoSizeSetter.CallVirtual(this.primaryWideRangeCheckBox, BinaryData.ReadInt32(1128) != 0);
             CheckBoxBorderColorSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.primaryWideRangeCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1132), BinaryData.ReadInt32(1136), BinaryData.ReadInt32(1140)));
             CheckBoxBorderRadiusSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.primaryWideRangeCheckBox), BinaryData.ReadInt32(1144));
             CheckBoxBorderThicknessSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.primaryWideRangeCheckBox), BinaryData.ReadInt32(1148));
@@ -364,12 +364,12 @@ namespace App.Controls
             CheckBoxBorderRadiusSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.primaryWideRangeCheckBox), BinaryData.ReadInt32(1212));
             CheckBoxBorderThicknessSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.primaryWideRangeCheckBox), BinaryData.ReadInt32(1216));
             CheckBoxFillColorSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.primaryWideRangeCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1220), BinaryData.ReadInt32(1224), BinaryData.ReadInt32(1228)));
-            VisualStyleBackColorSetter.CallVirtual(this.primaryWideRangeCheckBox, (((BinaryData.ReadInt32(1232)) != 0) ? true : false));
+            VisualStyleBackColorSetter.CallVirtual(this.primaryWideRangeCheckBox, BinaryData.ReadInt32(1232) != 0);
             ChangeBinder.CallVirtual(this.primaryWideRangeCheckBox, new System.EventHandler(this.OnPrimaryWideRangeChanged));
             // 
             // primaryCursorPauseCheckBox
             // 
-            AutoSizeSetter.CallVirtual(this.primaryCursorPauseCheckBox, (((BinaryData.ReadInt32(1236)) != 0) ? true : false));
+            AutoSizeSetter.CallVirtual(this.primaryCursorPauseCheckBox, BinaryData.ReadInt32(1236) != 0);
             CheckBoxBorderColorSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.primaryCursorPauseCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1240), BinaryData.ReadInt32(1244), BinaryData.ReadInt32(1248)));
             CheckBoxBorderRadiusSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.primaryCursorPauseCheckBox), BinaryData.ReadInt32(1252));
             CheckBoxBorderThicknessSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.primaryCursorPauseCheckBox), BinaryData.ReadInt32(1256));
@@ -386,7 +386,7 @@ namespace App.Controls
             CheckBoxBorderRadiusSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.primaryCursorPauseCheckBox), BinaryData.ReadInt32(1320));
             CheckBoxBorderThicknessSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.primaryCursorPauseCheckBox), BinaryData.ReadInt32(1324));
             CheckBoxFillColorSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.primaryCursorPauseCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1328), BinaryData.ReadInt32(1332), BinaryData.ReadInt32(1336)));
-            VisualStyleBackColorSetter.CallVirtual(this.primaryCursorPauseCheckBox, (((BinaryData.ReadInt32(1340)) != 0) ? true : false));
+            VisualStyleBackColorSetter.CallVirtual(this.primaryCursorPauseCheckBox, BinaryData.ReadInt32(1340) != 0);
             ChangeBinder.CallVirtual(this.primaryCursorPauseCheckBox, new System.EventHandler(this.OnPrimaryCursorPauseChanged));
             // 
             // primaryRateLabel
@@ -395,7 +395,7 @@ namespace App.Controls
             BackColorSetter.CallVirtual(this.primaryRateLabel, TransparentColor.Call());
             FontAssigner.CallVirtual(this.primaryRateLabel, FontFactory.Call(StringData.ReadString(192), BinaryData.ReadSingle(1348)));
             ForeColorAssigner.CallVirtual(this.primaryRateLabel, WhiteColor.Call());
-            SelectionEnabledSetter.CallVirtual(this.primaryRateLabel, (((BinaryData.ReadInt32(1352)) != 0) ? true : false));
+            SelectionEnabledSetter.CallVirtual(this.primaryRateLabel, BinaryData.ReadInt32(1352) != 0);
             LocationSetter.CallVirtual(this.primaryRateLabel, new System.Drawing.Point(BinaryData.ReadInt32(1356), BinaryData.ReadInt32(1360)));
             NameSetter.CallVirtual(this.primaryRateLabel, StringData.ReadString(658));
             SizeSetter.CallVirtual(this.primaryRateLabel, new System.Drawing.Size(BinaryData.ReadInt32(1364), BinaryData.ReadInt32(1368)));
@@ -404,7 +404,7 @@ namespace App.Controls
             // 
             // primaryEnabledCheckBox
             // 
-            AutoSizeSetter.CallVirtual(this.primaryEnabledCheckBox, (((BinaryData.ReadInt32(1376)) != 0) ? true : false));
+            AutoSizeSetter.CallVirtual(this.primaryEnabledCheckBox, BinaryData.ReadInt32(1376) != 0);
             CheckBoxBorderColorSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.primaryEnabledCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1380), BinaryData.ReadInt32(1384), BinaryData.ReadInt32(1388)));
             CheckBoxBorderRadiusSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.primaryEnabledCheckBox), BinaryData.ReadInt32(1392));
             CheckBoxBorderThicknessSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.primaryEnabledCheckBox), BinaryData.ReadInt32(1396));
@@ -421,7 +421,7 @@ namespace App.Controls
             CheckBoxBorderRadiusSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.primaryEnabledCheckBox), BinaryData.ReadInt32(1460));
             CheckBoxBorderThicknessSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.primaryEnabledCheckBox), BinaryData.ReadInt32(1464));
             CheckBoxFillColorSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.primaryEnabledCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1468), BinaryData.ReadInt32(1472), BinaryData.ReadInt32(1476)));
-            VisualStyleBackColorSetter.CallVirtual(this.primaryEnabledCheckBox, (((BinaryData.ReadInt32(1480)) != 0) ? true : false));
+            VisualStyleBackColorSetter.CallVirtual(this.primaryEnabledCheckBox, BinaryData.ReadInt32(1480) != 0);
             ChangeBinder.CallVirtual(this.primaryEnabledCheckBox, new System.EventHandler(this.OnPrimaryEnabledChanged));
             // 
             // primaryTitleLabel
@@ -429,7 +429,7 @@ namespace App.Controls
             BackColorSetter.CallVirtual(this.primaryTitleLabel, TransparentColor.Call());
             FontAssigner.CallVirtual(this.primaryTitleLabel, FontFactory.Call(StringData.ReadString(192), BinaryData.ReadSingle(1484)));
             ForeColorAssigner.CallVirtual(this.primaryTitleLabel, WhiteColor.Call());
-            SelectionEnabledSetter.CallVirtual(this.primaryTitleLabel, (((BinaryData.ReadInt32(1488)) != 0) ? true : false));
+            SelectionEnabledSetter.CallVirtual(this.primaryTitleLabel, BinaryData.ReadInt32(1488) != 0);
             LocationSetter.CallVirtual(this.primaryTitleLabel, new System.Drawing.Point(BinaryData.ReadInt32(1492), BinaryData.ReadInt32(1496)));
             NameSetter.CallVirtual(this.primaryTitleLabel, StringData.ReadString(45));
             SizeSetter.CallVirtual(this.primaryTitleLabel, new System.Drawing.Size(BinaryData.ReadInt32(1500), BinaryData.ReadInt32(1504)));
@@ -471,7 +471,7 @@ namespace App.Controls
             // 
             // secondaryLeftButtonPauseCheckBox
             // 
-            AutoSizeSetter.CallVirtual(this.secondaryLeftButtonPauseCheckBox, (((BinaryData.ReadInt32(1608)) != 0) ? true : false));
+            AutoSizeSetter.CallVirtual(this.secondaryLeftButtonPauseCheckBox, BinaryData.ReadInt32(1608) != 0);
             CheckBoxBorderColorSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.secondaryLeftButtonPauseCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1612), BinaryData.ReadInt32(1616), BinaryData.ReadInt32(1620)));
             CheckBoxBorderRadiusSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.secondaryLeftButtonPauseCheckBox), BinaryData.ReadInt32(1624));
             CheckBoxBorderThicknessSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.secondaryLeftButtonPauseCheckBox), BinaryData.ReadInt32(1628));
@@ -488,7 +488,7 @@ namespace App.Controls
             CheckBoxBorderRadiusSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.secondaryLeftButtonPauseCheckBox), BinaryData.ReadInt32(1692));
             CheckBoxBorderThicknessSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.secondaryLeftButtonPauseCheckBox), BinaryData.ReadInt32(1696));
             CheckBoxFillColorSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.secondaryLeftButtonPauseCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1700), BinaryData.ReadInt32(1704), BinaryData.ReadInt32(1708)));
-            VisualStyleBackColorSetter.CallVirtual(this.secondaryLeftButtonPauseCheckBox, (((BinaryData.ReadInt32(1712)) != 0) ? true : false));
+            VisualStyleBackColorSetter.CallVirtual(this.secondaryLeftButtonPauseCheckBox, BinaryData.ReadInt32(1712) != 0);
             ChangeBinder.CallVirtual(this.secondaryLeftButtonPauseCheckBox, new System.EventHandler(this.OnSecondaryLeftButtonPauseChanged));
             // 
             // secondaryRateTrackBar
@@ -529,7 +529,7 @@ namespace App.Controls
             // 
             // secondaryHoldToClickCheckBox
             // 
-            AutoSizeSetter.CallVirtual(this.secondaryHoldToClickCheckBox, (((BinaryData.ReadInt32(1816)) != 0) ? true : false));
+            AutoSizeSetter.CallVirtual(this.secondaryHoldToClickCheckBox, BinaryData.ReadInt32(1816) != 0);
             CheckBoxBorderColorSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.secondaryHoldToClickCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1820), BinaryData.ReadInt32(1824), BinaryData.ReadInt32(1828)));
             CheckBoxBorderRadiusSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.secondaryHoldToClickCheckBox), BinaryData.ReadInt32(1832));
             CheckBoxBorderThicknessSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.secondaryHoldToClickCheckBox), BinaryData.ReadInt32(1836));
@@ -546,12 +546,12 @@ namespace App.Controls
             CheckBoxBorderRadiusSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.secondaryHoldToClickCheckBox), BinaryData.ReadInt32(1900));
             CheckBoxBorderThicknessSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.secondaryHoldToClickCheckBox), BinaryData.ReadInt32(1904));
             CheckBoxFillColorSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.secondaryHoldToClickCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1908), BinaryData.ReadInt32(1912), BinaryData.ReadInt32(1916)));
-            VisualStyleBackColorSetter.CallVirtual(this.secondaryHoldToClickCheckBox, (((BinaryData.ReadInt32(1920)) != 0) ? true : false));
+            VisualStyleBackColorSetter.CallVirtual(this.secondaryHoldToClickCheckBox, BinaryData.ReadInt32(1920) != 0);
             ChangeBinder.CallVirtual(this.secondaryHoldToClickCheckBox, new System.EventHandler(this.OnSecondaryHoldToClickChanged));
             // 
             // secondaryWideRangeCheckBox
             // 
-            AutoSizeSetter.CallVirtual(this.secondaryWideRangeCheckBox, (((BinaryData.ReadInt32(1924)) != 0) ? true : false));
+            AutoSizeSetter.CallVirtual(this.secondaryWideRangeCheckBox, BinaryData.ReadInt32(1924) != 0);
             CheckBoxBorderColorSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.secondaryWideRangeCheckBox), ColorFactory.Call(BinaryData.ReadInt32(1928), BinaryData.ReadInt32(1932), BinaryData.ReadInt32(1936)));
             CheckBoxBorderRadiusSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.secondaryWideRangeCheckBox), BinaryData.ReadInt32(1940));
             CheckBoxBorderThicknessSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.secondaryWideRangeCheckBox), BinaryData.ReadInt32(1944));
@@ -568,7 +568,7 @@ namespace App.Controls
             CheckBoxBorderRadiusSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.secondaryWideRangeCheckBox), BinaryData.ReadInt32(2008));
             CheckBoxBorderThicknessSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.secondaryWideRangeCheckBox), BinaryData.ReadInt32(2012));
             CheckBoxFillColorSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.secondaryWideRangeCheckBox), ColorFactory.Call(BinaryData.ReadInt32(2016), BinaryData.ReadInt32(2020), BinaryData.ReadInt32(2024)));
-            VisualStyleBackColorSetter.CallVirtual(this.secondaryWideRangeCheckBox, (((BinaryData.ReadInt32(2028)) != 0) ? true : false));
+            VisualStyleBackColorSetter.CallVirtual(this.secondaryWideRangeCheckBox, BinaryData.ReadInt32(2028) != 0);
             ChangeBinder.CallVirtual(this.secondaryWideRangeCheckBox, new System.EventHandler(this.OnSecondaryWideRangeChanged));
             // 
             // secondaryRateLabel
@@ -577,7 +577,7 @@ namespace App.Controls
             BackColorSetter.CallVirtual(this.secondaryRateLabel, TransparentColor.Call());
             FontAssigner.CallVirtual(this.secondaryRateLabel, FontFactory.Call(StringData.ReadString(192), BinaryData.ReadSingle(2036)));
             ForeColorAssigner.CallVirtual(this.secondaryRateLabel, WhiteColor.Call());
-            SelectionEnabledSetter.CallVirtual(this.secondaryRateLabel, (((BinaryData.ReadInt32(2040)) != 0) ? true : false));
+            SelectionEnabledSetter.CallVirtual(this.secondaryRateLabel, BinaryData.ReadInt32(2040) != 0);
             LocationSetter.CallVirtual(this.secondaryRateLabel, new System.Drawing.Point(BinaryData.ReadInt32(2044), BinaryData.ReadInt32(2048)));
             NameSetter.CallVirtual(this.secondaryRateLabel, StringData.ReadString(893));
             SizeSetter.CallVirtual(this.secondaryRateLabel, new System.Drawing.Size(BinaryData.ReadInt32(2052), BinaryData.ReadInt32(2056)));
@@ -586,7 +586,7 @@ namespace App.Controls
             // 
             // secondaryEnabledCheckBox
             // 
-            AutoSizeSetter.CallVirtual(this.secondaryEnabledCheckBox, (((BinaryData.ReadInt32(2064)) != 0) ? true : false));
+            AutoSizeSetter.CallVirtual(this.secondaryEnabledCheckBox, BinaryData.ReadInt32(2064) != 0);
             CheckBoxBorderColorSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.secondaryEnabledCheckBox), ColorFactory.Call(BinaryData.ReadInt32(2068), BinaryData.ReadInt32(2072), BinaryData.ReadInt32(2076)));
             CheckBoxBorderRadiusSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.secondaryEnabledCheckBox), BinaryData.ReadInt32(2080));
             CheckBoxBorderThicknessSetter.CallVirtual(CheckBoxCheckedStateAccessor.CallVirtual(this.secondaryEnabledCheckBox), BinaryData.ReadInt32(2084));
@@ -603,7 +603,7 @@ namespace App.Controls
             CheckBoxBorderRadiusSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.secondaryEnabledCheckBox), BinaryData.ReadInt32(2148));
             CheckBoxBorderThicknessSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.secondaryEnabledCheckBox), BinaryData.ReadInt32(2152));
             CheckBoxFillColorSetter.CallVirtual(CheckBoxUncheckedStateAccessor.CallVirtual(this.secondaryEnabledCheckBox), ColorFactory.Call(BinaryData.ReadInt32(2156), BinaryData.ReadInt32(2160), BinaryData.ReadInt32(2164)));
-            VisualStyleBackColorSetter.CallVirtual(this.secondaryEnabledCheckBox, (((BinaryData.ReadInt32(2168)) != 0) ? true : false));
+            VisualStyleBackColorSetter.CallVirtual(this.secondaryEnabledCheckBox, BinaryData.ReadInt32(2168) != 0);
             ChangeBinder.CallVirtual(this.secondaryEnabledCheckBox, new System.EventHandler(this.OnSecondaryEnabledChanged));
             // 
             // secondaryTitleLabel
@@ -611,7 +611,7 @@ namespace App.Controls
             BackColorSetter.CallVirtual(this.secondaryTitleLabel, TransparentColor.Call());
             FontAssigner.CallVirtual(this.secondaryTitleLabel, FontFactory.Call(StringData.ReadString(192), BinaryData.ReadSingle(2172)));
             ForeColorAssigner.CallVirtual(this.secondaryTitleLabel, WhiteColor.Call());
-            SelectionEnabledSetter.CallVirtual(this.secondaryTitleLabel, (((BinaryData.ReadInt32(2176)) != 0) ? true : false));
+            SelectionEnabledSetter.CallVirtual(this.secondaryTitleLabel, BinaryData.ReadInt32(2176) != 0);
             LocationSetter.CallVirtual(this.secondaryTitleLabel, new System.Drawing.Point(BinaryData.ReadInt32(2180), BinaryData.ReadInt32(2184)));
             NameSetter.CallVirtual(this.secondaryTitleLabel, StringData.ReadString(921));
             SizeSetter.CallVirtual(this.secondaryTitleLabel, new System.Drawing.Size(BinaryData.ReadInt32(2188), BinaryData.ReadInt32(2192)));
@@ -620,12 +620,12 @@ namespace App.Controls
             // 
             // hotkeyTimer
             // 
-            TimerEnabledSetter.CallVirtual(this.hotkeyTimer, (((BinaryData.ReadInt32(2200)) != 0) ? true : false));
+            TimerEnabledSetter.CallVirtual(this.hotkeyTimer, BinaryData.ReadInt32(2200) != 0);
             TimerTickBinder.CallVirtual(this.hotkeyTimer, new System.EventHandler(this.OnHotkeyTimerTick));
             // 
             // randomizeTimer
             // 
-            TimerEnabledSetter.CallVirtual(this.randomizeTimer, (((BinaryData.ReadInt32(2204)) != 0) ? true : false));
+            TimerEnabledSetter.CallVirtual(this.randomizeTimer, BinaryData.ReadInt32(2204) != 0);
             TimerIntervalSetter.CallVirtual(this.randomizeTimer, BinaryData.ReadInt32(2208));
             TimerTickBinder.CallVirtual(this.randomizeTimer, new System.EventHandler(this.OnRandomizeTimerTick));
             // 
@@ -639,11 +639,11 @@ namespace App.Controls
             ControlAdder.CallVirtual(ControlsAccessor.Call(this), this.primaryPanel);
             NameSetter.Call(this, StringData.ReadString(218));
             SizeSetter.Call(this, new System.Drawing.Size(BinaryData.ReadInt32(2236), BinaryData.ReadInt32(2240)));
-            LayoutResumer.CallVirtual(this.primaryPanel, (((BinaryData.ReadInt32(2244)) != 0) ? true : false));
+            LayoutResumer.CallVirtual(this.primaryPanel, BinaryData.ReadInt32(2244) != 0);
             LayoutPerformer.CallVirtual(this.primaryPanel);
-            LayoutResumer.CallVirtual(this.secondaryPanel, (((BinaryData.ReadInt32(2248)) != 0) ? true : false));
+            LayoutResumer.CallVirtual(this.secondaryPanel, BinaryData.ReadInt32(2248) != 0);
             LayoutPerformer.CallVirtual(this.secondaryPanel);
-            LayoutResumer.Call(this, (((BinaryData.ReadInt32(2252)) != 0) ? true : false));
+            LayoutResumer.Call(this, BinaryData.ReadInt32(2252) != 0);
         }
 
         #endregion

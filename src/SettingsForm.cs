@@ -186,26 +186,23 @@ namespace App.Controls
 
 		private void opacity_value_changed(object o, EventArgs e)
 		{
-			Form form = this.FindForm();
 			// The trackbar value is divided by a stored float, and the same quotient is written to
 			// Opacity, shown in the label and set as the form's Opacity.
 			ClickerOptions.Current.Opacity = this.opacity_change_track_bar.Value / BinaryData.ReadSingle(2264);
 			this.interface_opacity_change_label.Text = StringData.ReadString(977) + ClickerOptions.Current.Opacity.ToString(StringData.ReadString(410));
-			form.Opacity = ClickerOptions.Current.Opacity;
+			this.FindForm().Opacity = ClickerOptions.Current.Opacity;
 		}
 
 		private void show_in_taskbar_changed(object o, EventArgs e)
 		{
-			Form form = this.FindForm();
 			ClickerOptions.Current.ShowInTaskbar = this.show_in_taskbar_checkbox.Checked;
-			FormFlagSetter.Invoke(form, ClickerOptions.Current.ShowInTaskbar);
+			FormFlagSetter.Invoke(this.FindForm(), ClickerOptions.Current.ShowInTaskbar);
 		}
 
 		private void always_on_top_changed(object o, EventArgs e)
 		{
-			Form form = this.FindForm();
 			ClickerOptions.Current.AlwaysOnTop = this.always_on_top_checkbox.Checked;
-			form.TopMost = ClickerOptions.Current.AlwaysOnTop;
+			this.FindForm().TopMost = ClickerOptions.Current.AlwaysOnTop;
 		}
 
 		private void destruct_click(object o, EventArgs e)
